@@ -36,51 +36,51 @@ public partial class GradePayMaster : System.Web.UI.Page
     /// Each Build method pairs one header caption with one template class. The data column the
     /// template reads lives in that class, not here.
     /// </summary>
-    private TemplateField BuildRoundTypeField()
+    protected TemplateField BuildRoundTypeField()
     {
         return CreateDeductionField("Round Type", new TemplateLables());
     }
-    private TemplateField BuildFromGrossField()
+    protected TemplateField BuildFromGrossField()
     {
         return CreateDeductionField("From Gross", new TemplateLables1());
     }
-    private TemplateField BuildFromBasicDaField()
+    protected TemplateField BuildFromBasicDaField()
     {
         return CreateDeductionField("FromBasicDA", new TemplateLables2());
     }
-    private TemplateField BuildIncLopField()
+    protected TemplateField BuildIncLopField()
     {
         return CreateDeductionField("IncLop", new TemplateLables3());
     }
-    private TemplateField BuildFromBasicGpDaField()
+    protected TemplateField BuildFromBasicGpDaField()
     {
         return CreateDeductionField("FromBasic+GP+DA", new TemplateLables4());
     }
-    private TemplateField BuildFromBasicField()
+    protected TemplateField BuildFromBasicField()
     {
         return CreateDeductionField("From Basic", new TemplateLables5());
     }
-    private TemplateField BuildFromBasicDpField()
+    protected TemplateField BuildFromBasicDpField()
     {
         return CreateDeductionField("From Basic+DP", new TemplateLables6());
     }
-    private TemplateField BuildFromPettyField()
+    protected TemplateField BuildFromPettyField()
     {
         return CreateDeductionField("From Petty", new TemplateLables7());
     }
-    private TemplateField BuildFromBasicArrearField()
+    protected TemplateField BuildFromBasicArrearField()
     {
         return CreateDeductionField("From Basic+Arrear", new TemplateLables8());
     }
-    private TemplateField BuildIsMaxCalField()
+    protected TemplateField BuildIsMaxCalField()
     {
         return CreateDeductionField("Is Max Cal", new TemplateLables9());
     }
-    private TemplateField BuildMaxAmtField()
+    protected TemplateField BuildMaxAmtField()
     {
         return CreateDeductionField("Max Amt", new TemplateLables10());
     }
-    private TemplateField BuildDedAmtField()
+    protected TemplateField BuildDedAmtField()
     {
         return CreateDeductionField("Ded Amt", new TemplateLables11());
     }

@@ -16,7 +16,6 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.DropDownList ddloverdedround;
         
         /// <summary>
         /// rdboverdedfrmbasarr control.
@@ -25,7 +24,6 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.RadioButton rdboverdedfrmbasarr;
         
         /// <summary>
         /// cbmaxcaloverded control.
@@ -34,7 +32,6 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.CheckBox cbmaxcaloverded;
         
         /// <summary>
         /// lblmaxamntoverded control.
@@ -43,7 +40,6 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.Label lblmaxamntoverded;
         
         /// <summary>
         /// txtoverdedmaxamnt control.
@@ -52,7 +48,6 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.TextBox txtoverdedmaxamnt;
         
         /// <summary>
         /// FilteredTextBoxExtender6 control.
@@ -61,7 +56,6 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender6;
         
         /// <summary>
         /// lbldedamntoverded control.
@@ -70,7 +64,6 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.Label lbldedamntoverded;
         
         /// <summary>
         /// txtoverdeddedamnt control.
@@ -79,7 +72,6 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.TextBox txtoverdeddedamnt;
         
         /// <summary>
         /// FilteredTextBoxExtender7 control.
@@ -88,7 +80,6 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender7;
         
         /// <summary>
         /// rdboverdedfrmbasarrsa control.
@@ -97,7 +88,6 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.RadioButton rdboverdedfrmbasarrsa;
         
         /// <summary>
         /// cbfallowoverded control.
@@ -106,7 +96,6 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.CheckBox cbfallowoverded;
         
         /// <summary>
         /// txtoverdedall control.
@@ -115,7 +104,6 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.TextBox txtoverdedall;
         
         /// <summary>
         /// rdboverdedfrmnet control.
@@ -124,7 +112,6 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.RadioButton rdboverdedfrmnet;
         
         /// <summary>
         /// lbloverdederr control.
@@ -133,7 +120,6 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.Label lbloverdederr;
         
         /// <summary>
         /// btnoverdedsave control.
@@ -142,7 +128,6 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.Button btnoverdedsave;
         
         /// <summary>
         /// btnoverdedupdate control.
@@ -151,7 +136,6 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.Button btnoverdedupdate;
         
         /// <summary>
         /// btnoverdeddel control.
@@ -160,7 +144,6 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.Button btnoverdeddel;
         
         /// <summary>
         /// btnoverdedexit control.
@@ -169,7 +152,6 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.Button btnoverdedexit;
         
         /// <summary>
         /// dedover_div control.
@@ -178,7 +160,6 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlGenericControl dedover_div;
         
         /// <summary>
         /// GetData_ObjectDataSource1 control.
@@ -187,7 +168,6 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.ObjectDataSource GetData_ObjectDataSource1;
         
         private void AddOverdedRoundItems(ListItemCollection items) {
             items.Add(BuildOverdedRoundItem1());
@@ -397,7 +377,7 @@ namespace ASP {
             return button;
         }
         
-        private HtmlGenericControl BuildDedoverDiv() {
+        private HtmlGenericControl __BuildControldedover_div() {
             HtmlGenericControl div = new HtmlGenericControl("div");
             dedover_div = div;
             div.ID = "dedover_div";

@@ -17,7 +17,6 @@ namespace ASP
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
 
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class hrmod_gradepaymaster_aspx : GradePayMaster, System.Web.IHttpHandler
     {
         [System.Diagnostics.DebuggerNonUserCode()]

@@ -15,7 +15,6 @@ namespace ASP {
     using System.Diagnostics;
     
     
-    [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class hrmod_gradepaymaster_aspx : global::GradePayMaster, System.Web.IHttpHandler {
         
         /// <summary>

@@ -1,0 +1,465 @@
+using System;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+/// <summary>
+/// Handlers the control tree wires whose jobs come with their own issues; each is filled there.
+/// </summary>
+public partial class GradePayMaster
+{
+    protected void FpSpread_Command(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
+    {
+    }
+
+    protected void OnRowCreate_deduct(object sender, GridViewRowEventArgs e)
+    {
+    }
+
+    protected void OnRowCreated(object sender, GridViewRowEventArgs e)
+    {
+    }
+
+    protected void btnMvOneLt_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnMvOneLt_Click_allow(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnMvOneRt_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnMvOneRt_Click_allow(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnMvTwoLt_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnMvTwoLt_Click_allow(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnMvTwoRt_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnMvTwoRt_Click_allow(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_allowdelete_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_allowexit_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_allowsave_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_allowupdate_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_deductdelete_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_deductexit_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_deductsave_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_deductupdate_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_go_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_gp_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_levdelete_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_levexit_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_levsave_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_levupdate_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnaddall_click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnaddded_click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnerrclose_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnexcel_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnexitallow_click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnexitallow_click_allow(object sender, EventArgs e)
+    {
+    }
+
+    protected void btngrade_click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btngradeexit_click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnlevadd_click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnltypeoverdel_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnltypeoverexit_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnltypeoversave_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnltypeoverupdate_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnokall_click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnokall_click_allow(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnoverallowdel_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnoverallowexit_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnoverallowsave_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnoverallowupdate_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnovercomdel_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnovercomexit_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnovercomsave_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnovercomupdate_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnoverdeddel_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnoverdedexit_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnoverdedsave_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnoverdedupdate_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnoversetgrade_click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnoversetgrade_exit_click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnprintmaster_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_allow_CheckedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_deduction_CheckedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_dept_CheckedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_desig_CheckedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_fallow_CheckedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_fromallallow_CheckedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_popallow_CheckedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_popallowance_CheckedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_popdd_CheckedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_popdeduct_CheckedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_poplt_CheckedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_popltype_CheckedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_staffc_CheckedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_stat_CheckedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_stype_CheckedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbfallowoverded_CheckedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbismpfover_change(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbl_allow_SelectedIndexChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbl_deduction_SelectedIndexChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbl_dept_SelectedIndexChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbl_desig_SelectedIndexChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbl_popallowance_SelectedIndexChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbl_popdd_SelectedIndexChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbl_poplt_SelectedIndexChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbl_staffc_SelectedIndexChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbl_stat_SelectedIndexChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbl_stype_SelectedIndexChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void chk_allvis_change(object sender, EventArgs e)
+    {
+    }
+
+    protected void chk_dedvis_change(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddl_dmode_indexchanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddl_mode_indexchanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddlcollege_change(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddloverall_change(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddloverdedmode_indexchanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void grd_lev_rowbound(object sender, GridViewRowEventArgs e)
+    {
+    }
+
+    protected void grd_lev_rowcommand(object sender, GridViewCommandEventArgs e)
+    {
+    }
+
+    protected void grdall_rowbound(object sender, GridViewRowEventArgs e)
+    {
+    }
+
+    protected void grdall_rowcommand(object sender, GridViewCommandEventArgs e)
+    {
+    }
+
+    protected void grdcom_rowbound(object sender, GridViewRowEventArgs e)
+    {
+    }
+
+    protected void grdcom_rowcommand(object sender, GridViewCommandEventArgs e)
+    {
+    }
+
+    protected void grdoverallallow_rowbound(object sender, GridViewRowEventArgs e)
+    {
+    }
+
+    protected void grdoverallallow_rowcommand(object sender, GridViewCommandEventArgs e)
+    {
+    }
+
+    protected void grdoveralllev_rowbound(object sender, GridViewRowEventArgs e)
+    {
+    }
+
+    protected void grdoveralllev_rowcommand(object sender, GridViewCommandEventArgs e)
+    {
+    }
+
+    protected void grdovercom_rowbound(object sender, GridViewRowEventArgs e)
+    {
+    }
+
+    protected void grdovercom_rowcommand(object sender, GridViewCommandEventArgs e)
+    {
+    }
+
+    protected void grdoverded_rowbound(object sender, GridViewRowEventArgs e)
+    {
+    }
+
+    protected void grdoverded_rowcommand(object sender, GridViewCommandEventArgs e)
+    {
+    }
+
+    protected void grid_ded_rowbound(object sender, GridViewRowEventArgs e)
+    {
+    }
+
+    protected void grid_ded_rowcommand(object sender, GridViewCommandEventArgs e)
+    {
+    }
+
+    protected void imagebtnpopcloseadd_Click(object sender, ImageClickEventArgs e)
+    {
+    }
+
+    protected void img_note_Click(object sender, ImageClickEventArgs e)
+    {
+    }
+
+    protected void imgallhead_Click(object sender, ImageClickEventArgs e)
+    {
+    }
+
+    protected void imgallheadallow_Click(object sender, ImageClickEventArgs e)
+    {
+    }
+
+    protected void lnk_note_click(object sender, EventArgs e)
+    {
+    }
+
+    protected void rdbmainind_change(object sender, EventArgs e)
+    {
+    }
+
+    protected void rdbmainoverall_change(object sender, EventArgs e)
+    {
+    }
+
+    protected void txt_scode_Change(object sender, EventArgs e)
+    {
+    }
+
+    protected void txt_sname_Change(object sender, EventArgs e)
+    {
+    }
+}

@@ -61,6 +61,7 @@ public partial class GradePayMaster : System.Web.UI.Page
         if (!IsPostBack)
         {
               PageLoad();
+              bindcollege();
         }
     }
     void PageLoad()

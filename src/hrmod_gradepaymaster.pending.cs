@@ -227,22 +227,6 @@ public partial class GradePayMaster
     {
     }
 
-    protected void cb_allow_CheckedChange(object sender, EventArgs e)
-    {
-    }
-
-    protected void cb_deduction_CheckedChange(object sender, EventArgs e)
-    {
-    }
-
-    protected void cb_dept_CheckedChange(object sender, EventArgs e)
-    {
-    }
-
-    protected void cb_desig_CheckedChange(object sender, EventArgs e)
-    {
-    }
-
     protected void cb_fallow_CheckedChange(object sender, EventArgs e)
     {
     }
@@ -275,39 +259,11 @@ public partial class GradePayMaster
     {
     }
 
-    protected void cb_staffc_CheckedChange(object sender, EventArgs e)
-    {
-    }
-
-    protected void cb_stat_CheckedChange(object sender, EventArgs e)
-    {
-    }
-
-    protected void cb_stype_CheckedChange(object sender, EventArgs e)
-    {
-    }
-
     protected void cbfallowoverded_CheckedChange(object sender, EventArgs e)
     {
     }
 
     protected void cbismpfover_change(object sender, EventArgs e)
-    {
-    }
-
-    protected void cbl_allow_SelectedIndexChange(object sender, EventArgs e)
-    {
-    }
-
-    protected void cbl_deduction_SelectedIndexChange(object sender, EventArgs e)
-    {
-    }
-
-    protected void cbl_dept_SelectedIndexChange(object sender, EventArgs e)
-    {
-    }
-
-    protected void cbl_desig_SelectedIndexChange(object sender, EventArgs e)
     {
     }
 
@@ -320,18 +276,6 @@ public partial class GradePayMaster
     }
 
     protected void cbl_poplt_SelectedIndexChange(object sender, EventArgs e)
-    {
-    }
-
-    protected void cbl_staffc_SelectedIndexChange(object sender, EventArgs e)
-    {
-    }
-
-    protected void cbl_stat_SelectedIndexChange(object sender, EventArgs e)
-    {
-    }
-
-    protected void cbl_stype_SelectedIndexChange(object sender, EventArgs e)
     {
     }
 

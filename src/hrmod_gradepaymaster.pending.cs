@@ -7,10 +7,6 @@ using System.Web.UI.WebControls;
 /// </summary>
 public partial class GradePayMaster
 {
-    protected void FpSpread_Command(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
-    {
-    }
-
     protected void OnRowCreate_deduct(object sender, GridViewRowEventArgs e)
     {
     }
@@ -83,14 +79,6 @@ public partial class GradePayMaster
     {
     }
 
-    protected void btn_go_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btn_gp_Click(object sender, EventArgs e)
-    {
-    }
-
     protected void btn_levdelete_Click(object sender, EventArgs e)
     {
     }
@@ -116,10 +104,6 @@ public partial class GradePayMaster
     }
 
     protected void btnerrclose_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnexcel_Click(object sender, EventArgs e)
     {
     }
 
@@ -223,10 +207,6 @@ public partial class GradePayMaster
     {
     }
 
-    protected void btnprintmaster_Click(object sender, EventArgs e)
-    {
-    }
-
     protected void cb_fallow_CheckedChange(object sender, EventArgs e)
     {
     }
@@ -279,23 +259,11 @@ public partial class GradePayMaster
     {
     }
 
-    protected void chk_allvis_change(object sender, EventArgs e)
-    {
-    }
-
-    protected void chk_dedvis_change(object sender, EventArgs e)
-    {
-    }
-
     protected void ddl_dmode_indexchanged(object sender, EventArgs e)
     {
     }
 
     protected void ddl_mode_indexchanged(object sender, EventArgs e)
-    {
-    }
-
-    protected void ddlcollege_change(object sender, EventArgs e)
     {
     }
 
@@ -371,10 +339,6 @@ public partial class GradePayMaster
     {
     }
 
-    protected void imagebtnpopcloseadd_Click(object sender, ImageClickEventArgs e)
-    {
-    }
-
     protected void img_note_Click(object sender, ImageClickEventArgs e)
     {
     }
@@ -399,11 +363,4 @@ public partial class GradePayMaster
     {
     }
 
-    protected void txt_scode_Change(object sender, EventArgs e)
-    {
-    }
-
-    protected void txt_sname_Change(object sender, EventArgs e)
-    {
-    }
 }

@@ -20,3 +20,16 @@ create table staffmaster (staff_code varchar(50), staff_name varchar(100), colle
 create table allowancemaster (collegecode varchar(20), allowname varchar(100));
 create table deductionmaster (collegecode varchar(20), dedname varchar(100));
 create table leavemaster (collegecode varchar(20), leavetype varchar(100));
+
+-- Each staff member's allowances, deductions, leave types and common pay details, as the popup
+-- sets them (columns named like the popup's grids).
+create table staffallowance (staff_code varchar(50), collegecode varchar(20), alltype varchar(100), mode varchar(20), value varchar(50),
+    inclop varchar(10), frmbasic varchar(10), frmbasgp varchar(10), isspl varchar(10), frmbasagp varchar(10), roundval varchar(10), FromAllow varchar(500));
+create table staffdeduction (staff_code varchar(50), collegecode varchar(20), dedtype varchar(100), mode varchar(20), value varchar(50),
+    dedround varchar(10), frmgross varchar(10), frmbasicda varchar(10), inclop varchar(10), frmbasgpda varchar(10), frmbas varchar(10),
+    frmbasdp varchar(10), frmpetty varchar(10), frmbasarr varchar(10), ismaxcal varchar(10), maxamnt varchar(50), dedamt varchar(50),
+    frmbasarrsa varchar(10), frmallow varchar(500), frmnetamnt varchar(10), GrossLOP varchar(10), protax varchar(10));
+create table staffleave (staff_code varchar(50), collegecode varchar(20), levtype varchar(100), yrlev varchar(10), monlev varchar(10),
+    incsunday varchar(10), incholiday varchar(10), moncarry varchar(10), yrcarry varchar(10));
+create table staffcommon (staff_code varchar(50), collegecode varchar(20), gradepay varchar(50), basicpay varchar(50), payband varchar(50),
+    ismpf varchar(10), ismpfamnt varchar(50), ismpfper varchar(50), isautogp varchar(10));

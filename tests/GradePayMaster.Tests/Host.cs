@@ -168,9 +168,9 @@ namespace GradePayMaster.Tests
         /// <summary>The posted name of a control, found by the end of its id.</summary>
         public string Name(string id)
         {
-            if (id.Contains("$") || Fields.ContainsKey(id) || id.StartsWith("__")) return id;
-            Match m = Regex.Match(Html, "name=\"([^\"]*\\$" + Regex.Escape(id) + ")\"");
-            return m.Success ? m.Groups[1].Value : id.Replace('_', '$');
+            if (Fields.ContainsKey(id) || id.StartsWith("__")) return id;
+            Match m = Regex.Match(Html, "name=\"([^\"]*\\$" + Regex.Escape(id) + ")(?:\\$[^\"]*)?\"");
+            return m.Success ? m.Groups[1].Value : id;
         }
 
         string Value(string id)
@@ -217,6 +217,25 @@ namespace GradePayMaster.Tests
             foreach (Match m in Regex.Matches(Element(id) ?? "", "<option[^>]*>([^<]*)</option>"))
                 items.Add(HttpUtility.HtmlDecode(m.Groups[1].Value));
             return items;
+        }
+
+        /// <summary>The rows of a rendered table (the sheet, a grid): each cell's text, a check box
+        /// as [x] or [ ].</summary>
+        public List<List<string>> Table(string id)
+        {
+            var rows = new List<List<string>>();
+            foreach (Match tr in Regex.Matches(Element(id) ?? "", "<tr[^>]*>(.*?)</tr>", RegexOptions.Singleline))
+            {
+                var cells = new List<string>();
+                foreach (Match td in Regex.Matches(tr.Groups[1].Value, "<t[dh][^>]*>(.*?)</t[dh]>", RegexOptions.Singleline))
+                {
+                    string cell = td.Groups[1].Value;
+                    Match box = Regex.Match(cell, "<input[^>]*type=\"checkbox\"[^>]*>");
+                    cells.Add(box.Success ? (box.Value.Contains("checked") ? "[x]" : "[ ]") : HttpUtility.HtmlDecode(Regex.Replace(cell, "<[^>]*>", "")).Trim());
+                }
+                rows.Add(cells);
+            }
+            return rows;
         }
 
         /// <summary>The labels of a check box list with whether each is ticked.</summary>

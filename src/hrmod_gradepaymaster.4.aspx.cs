@@ -210,6 +210,11 @@ public partial class GradePayMaster
             return;
         }
         lbl_alert.Visible = false;
+        hat.Clear();
+        hat.Add("college", ddlcollege.SelectedValue);
+        bindlist(cbl_popallowance, cb_popallowance, txt_popallow, "Allowance", "select distinct allowname from allowancemaster where collegecode=@college order by allowname", "allowname", "allowname", false);
+        bindlist(cbl_popdd, cb_popdd, txt_popdeduct, "Deduction", "select distinct dedname from deductionmaster where collegecode=@college order by dedname", "dedname", "dedname", false);
+        bindlist(cbl_poplt, cb_poplt, txt_popltype, "Leave Type", "select distinct leavetype from leavemaster where collegecode=@college order by leavetype", "leavetype", "leavetype", false);
         poperrjs.Visible = true;
         rdbmainind.Checked = true;
         rdbmainoverall.Checked = false;
@@ -263,13 +268,13 @@ public partial class GradePayMaster
         bindlist(cbl_deduction, cb_deduction, txt_deduct, "Deduction", "select distinct dedname from deductionmaster where collegecode=@college order by dedname", "dedname", "dedname");
     }
 
-    void bindlist(CheckBoxList cbl, CheckBox cb, TextBox txt, string name, string query, string textfield, string valuefield)
+    void bindlist(CheckBoxList cbl, CheckBox cb, TextBox txt, string name, string query, string textfield, string valuefield, bool tick = true)
     {
         cbl.DataSource = da.select_method(query, hat, "Text");
         cbl.DataTextField = textfield;
         cbl.DataValueField = valuefield;
         cbl.DataBind();
-        cb.Checked = true;
+        cb.Checked = tick;
         selectall(cb, cbl, txt, name);
     }
     #endregion

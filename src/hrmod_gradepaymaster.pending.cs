@@ -7,78 +7,6 @@ using System.Web.UI.WebControls;
 /// </summary>
 public partial class GradePayMaster
 {
-    protected void OnRowCreate_deduct(object sender, GridViewRowEventArgs e)
-    {
-    }
-
-    protected void OnRowCreated(object sender, GridViewRowEventArgs e)
-    {
-    }
-
-    protected void btnMvOneLt_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnMvOneLt_Click_allow(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnMvOneRt_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnMvOneRt_Click_allow(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnMvTwoLt_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnMvTwoLt_Click_allow(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnMvTwoRt_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnMvTwoRt_Click_allow(object sender, EventArgs e)
-    {
-    }
-
-    protected void btn_allowdelete_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btn_allowexit_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btn_allowsave_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btn_allowupdate_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btn_deductdelete_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btn_deductexit_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btn_deductsave_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btn_deductupdate_Click(object sender, EventArgs e)
-    {
-    }
-
     protected void btn_levdelete_Click(object sender, EventArgs e)
     {
     }
@@ -95,23 +23,7 @@ public partial class GradePayMaster
     {
     }
 
-    protected void btnaddall_click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnaddded_click(object sender, EventArgs e)
-    {
-    }
-
     protected void btnerrclose_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnexitallow_click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnexitallow_click_allow(object sender, EventArgs e)
     {
     }
 
@@ -140,14 +52,6 @@ public partial class GradePayMaster
     }
 
     protected void btnltypeoverupdate_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnokall_click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnokall_click_allow(object sender, EventArgs e)
     {
     }
 
@@ -207,30 +111,6 @@ public partial class GradePayMaster
     {
     }
 
-    protected void cb_fallow_CheckedChange(object sender, EventArgs e)
-    {
-    }
-
-    protected void cb_fromallallow_CheckedChange(object sender, EventArgs e)
-    {
-    }
-
-    protected void cb_popallow_CheckedChange(object sender, EventArgs e)
-    {
-    }
-
-    protected void cb_popallowance_CheckedChange(object sender, EventArgs e)
-    {
-    }
-
-    protected void cb_popdd_CheckedChange(object sender, EventArgs e)
-    {
-    }
-
-    protected void cb_popdeduct_CheckedChange(object sender, EventArgs e)
-    {
-    }
-
     protected void cb_poplt_CheckedChange(object sender, EventArgs e)
     {
     }
@@ -247,23 +127,7 @@ public partial class GradePayMaster
     {
     }
 
-    protected void cbl_popallowance_SelectedIndexChange(object sender, EventArgs e)
-    {
-    }
-
-    protected void cbl_popdd_SelectedIndexChange(object sender, EventArgs e)
-    {
-    }
-
     protected void cbl_poplt_SelectedIndexChange(object sender, EventArgs e)
-    {
-    }
-
-    protected void ddl_dmode_indexchanged(object sender, EventArgs e)
-    {
-    }
-
-    protected void ddl_mode_indexchanged(object sender, EventArgs e)
     {
     }
 
@@ -280,14 +144,6 @@ public partial class GradePayMaster
     }
 
     protected void grd_lev_rowcommand(object sender, GridViewCommandEventArgs e)
-    {
-    }
-
-    protected void grdall_rowbound(object sender, GridViewRowEventArgs e)
-    {
-    }
-
-    protected void grdall_rowcommand(object sender, GridViewCommandEventArgs e)
     {
     }
 
@@ -328,30 +184,6 @@ public partial class GradePayMaster
     }
 
     protected void grdoverded_rowcommand(object sender, GridViewCommandEventArgs e)
-    {
-    }
-
-    protected void grid_ded_rowbound(object sender, GridViewRowEventArgs e)
-    {
-    }
-
-    protected void grid_ded_rowcommand(object sender, GridViewCommandEventArgs e)
-    {
-    }
-
-    protected void img_note_Click(object sender, ImageClickEventArgs e)
-    {
-    }
-
-    protected void imgallhead_Click(object sender, ImageClickEventArgs e)
-    {
-    }
-
-    protected void imgallheadallow_Click(object sender, ImageClickEventArgs e)
-    {
-    }
-
-    protected void lnk_note_click(object sender, EventArgs e)
     {
     }
 

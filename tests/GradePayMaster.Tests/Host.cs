@@ -146,7 +146,7 @@ namespace GradePayMaster.Tests
             {
                 string name = Name(changes[i]);
                 if (changes[i + 1] == null) fields.Remove(name);
-                else fields[name] = changes[i + 1];
+                else fields[name] = changes[i + 1] == "on" ? Value(name) ?? "on" : changes[i + 1];
             }
             return Send(new HttpRequestMessage(HttpMethod.Post, Address) { Content = new FormUrlEncodedContent(fields) });
         }
@@ -161,7 +161,7 @@ namespace GradePayMaster.Tests
         /// <summary>Postback of a check box or radio button with the given state.</summary>
         public Browser Tick(string box, bool on, params string[] changes)
         {
-            var all = new List<string>(changes) { box, on ? Value(box) ?? "on" : null };
+            var all = new List<string>(changes) { box, on ? "on" : null };
             return Post(box, all.ToArray());
         }
 
@@ -170,12 +170,13 @@ namespace GradePayMaster.Tests
         {
             if (Fields.ContainsKey(id) || id.StartsWith("__")) return id;
             Match m = Regex.Match(Html, "name=\"([^\"]*\\$" + Regex.Escape(id) + ")(?:\\$[^\"]*)?\"");
+            if (!m.Success) m = Regex.Match(Html, "(\\w+(?:\\$\\w+)*\\$" + Regex.Escape(id) + ")(?![\\w$])");
             return m.Success ? m.Groups[1].Value : id;
         }
 
         string Value(string id)
         {
-            Match m = Regex.Match(Html, "<input[^>]*name=\"" + Regex.Escape(Name(id)) + "\"[^>]*>");
+            Match m = Regex.Match(Html, "<input(?:[^>\"]|\"[^\"]*\")*name=\"" + Regex.Escape(Name(id)) + "\"(?:[^>\"]|\"[^\"]*\")*>");
             Match v = Regex.Match(m.Value, "value=\"([^\"]*)\"");
             return v.Success ? HttpUtility.HtmlDecode(v.Groups[1].Value) : null;
         }
@@ -251,7 +252,7 @@ namespace GradePayMaster.Tests
         static Dictionary<string, string> ReadForm(string html)
         {
             var fields = new Dictionary<string, string>();
-            foreach (Match m in Regex.Matches(html, "<input([^>]*)>"))
+            foreach (Match m in Regex.Matches(html, "<input((?:[^>\"]|\"[^\"]*\")*)>"))
             {
                 string attrs = m.Groups[1].Value;
                 string name = Attr(attrs, "name"), type = (Attr(attrs, "type") ?? "text").ToLowerInvariant();
@@ -264,9 +265,10 @@ namespace GradePayMaster.Tests
             {
                 string name = Attr(m.Groups[1].Value, "name");
                 if (name == null || Regex.IsMatch(m.Groups[1].Value, "\\sdisabled")) continue;
+                bool list = Regex.IsMatch(m.Groups[1].Value, "\\smultiple|\\ssize=\"([2-9]|\\d\\d)");
                 MatchCollection options = Regex.Matches(m.Groups[2].Value, "<option([^>]*)>([^<]*)</option>");
                 foreach (Match o in options)
-                    if (o.Groups[1].Value.Contains("selected") || !fields.ContainsKey(name))
+                    if (o.Groups[1].Value.Contains("selected") || (!list && !fields.ContainsKey(name)))
                         fields[name] = HttpUtility.HtmlDecode(Attr(o.Groups[1].Value, "value") ?? o.Groups[2].Value);
             }
             foreach (Match m in Regex.Matches(html, "<textarea([^>]*)>([^<]*)</textarea>"))

@@ -22,6 +22,7 @@ public partial class GradePayMaster
         public GridView Grid;
         public Label Names, Alert;
         public Button Save, Update, Delete;
+        public bool Modes;
         public CheckBox FromAllow;
         public TextBox FromAllowText;
     }
@@ -30,7 +31,7 @@ public partial class GradePayMaster
     {
         return new EntryPart
         {
-            Key = "allowance", TypeColumn = "alltype", Required = "value", RequiredMessage = "Please Enter the Value",
+            Key = "allowance", Modes = true, TypeColumn = "alltype", Required = "value", RequiredMessage = "Please Enter the Value",
             Columns = new[] { "mode", "value", "inclop", "frmbasic", "frmbasgp", "isspl", "frmbasagp", "roundval", "FromAllow" },
             Controls = new WebControl[] { ddl_mode, txt_val, cb_lop, cb_fbasic, cb_fbgp, cb_special, cb_agp, ddl_round, txt_all_allowVal },
             Panel = allow_div, GridDiv = divgrdall, Grid = grd_all, Names = lbl_h1, Alert = lbl_allowalert,
@@ -42,7 +43,7 @@ public partial class GradePayMaster
     {
         return new EntryPart
         {
-            Key = "deduction", TypeColumn = "dedtype", Required = "value", RequiredMessage = "Please Enter the Value",
+            Key = "deduction", Modes = true, TypeColumn = "dedtype", Required = "value", RequiredMessage = "Please Enter the Value",
             Columns = new[] { "mode", "value", "dedround", "frmgross", "frmbasicda", "inclop", "frmbasgpda", "frmbas", "frmbasdp", "frmpetty", "frmbasarr", "ismaxcal", "maxamnt", "dedamt", "frmbasarrsa", "frmallow", "frmnetamnt", "GrossLOP", "protax" },
             Controls = new WebControl[] { ddl_dmode, txt_dval, ddl_rt, cb_fg, cb_fbda, cb_ilop, cb_fbgpda, cb_fb, cb_fbdp, cb_fp, cb_fbarr, cb_mcal, txt_mamt, txt_damt, cb_fbas, txtcomded, rb_frmnet, radBtn_grosswithlop, cb_professionaltax },
             Panel = deduct_div, GridDiv = divgrdded, Grid = grid_ded, Names = h2, Alert = lbl_dedalert,
@@ -117,7 +118,8 @@ public partial class GradePayMaster
         part.Save.Visible = adding;
         part.Update.Visible = !adding;
         part.Delete.Visible = !adding;
-        modechanged(part);
+        if (part.Modes)
+            modechanged(part);
     }
 
     /// <summary>The value the part requires, or its message when it is missing.</summary>

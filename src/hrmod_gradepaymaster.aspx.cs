@@ -170,12 +170,8 @@ public partial class GradePayMaster : System.Web.UI.Page
             {
                 lblgrd.Visible = false;
                 lblerr.Visible = false;
-                // Lists every grade pay with its level for this college. It is not limited to the
-                // selected grade pay.
-                string slectquery = "select gradepay,levelname from gradepaymaster where collegecode='" + collegecode + "' and gradepay in(select distinct gradepay from gradepaymaster where collegecode='" + collegecode + "')";
-                // Removes the common row for the selected grade pay before the level grid is
-                // rebuilt.
-                da.sqlnonquery("delete from gradepaymaster where Levelname = '' and GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "'");
+                // Lists the level rows of the selected grade pay in this college.
+                string slectquery = "select gradepay,levelname from gradepaymaster where collegecode='" + collegecode + "' and gradepay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and levelname<>''";
                 ds = da.select_method_wo_parameter(slectquery, "Text");
                 if (ds.Tables[0].Rows.Count > 0)
                 {
@@ -194,14 +190,13 @@ public partial class GradePayMaster : System.Web.UI.Page
 
                 for (int jj = 0; jj < grdlev.Rows.Count; jj++)
                 {
-                    foreach (DataRow dr in dtleave.Rows)
+                    foreach (DataRow dr in new[] { dtleave.Rows[jj] })
                     {
                      
 
                         DropDownList ddllev = ((DropDownList)((GridView)(this.grdlev)).Rows[jj].FindControl("ddlgd"));
                         TextBox txt = (TextBox)grdlev.Rows[jj].FindControl("txtamt");
-                        // The inner loop repeats the same selection. Only the last data row
-                        // decides each grid row's selected level.
+                        // Each grid row takes the level of its own data row.
                         for (int j = 0; j < ddllev.Items.Count; j++)
                         {
                             string scode=Convert.ToString(dr["LevelName"]);
@@ -264,10 +259,9 @@ public partial class GradePayMaster : System.Web.UI.Page
             lblgrd.Visible = false;
             lblerr.Visible = false;
             grdlev.Visible = true;
-            // One batch does the whole add. It drops a common row if one exists; otherwise it
-            // inserts the level row when it is missing. The batch then returns the distinct level
-            // names for the grid.
-            string slectquery = "if exists(select * from gradepaymaster where Levelname = '' and GradePay='" + SqlText(ddlgradepay.SelectedValue) + "') delete gradepaymaster where Levelname = '' and GradePay='" + SqlText(ddlgradepay.SelectedValue) + "' else if not exists(select * from gradepaymaster where Levelname = '" + SqlText(ddllevel.SelectedItem.Text) + "' and GradePay='" + SqlText(ddlgradepay.SelectedValue) + "' and collegecode='"+collegecode+"') insert into gradepaymaster(gradepay,levelname,collegecode,LevCode,staffcode) values ('" + SqlText(ddlgradepay.SelectedValue) + "','" + SqlText(ddllevel.SelectedItem.Text) + "','" + collegecode + "',0,'" + staffcode + "')  select distinct levelname from gradepaymaster where collegecode='" + collegecode + "' and gradepay='" + SqlText(ddlgradepay.SelectedValue) + "'";
+            // One batch does the whole add. It inserts the level row when it is missing, then
+            // returns the grade pay's level names for the grid.
+            string slectquery = "if not exists(select * from gradepaymaster where Levelname = '" + SqlText(ddllevel.SelectedItem.Text) + "' and GradePay='" + SqlText(ddlgradepay.SelectedValue) + "' and collegecode='"+collegecode+"') insert into gradepaymaster(gradepay,levelname,collegecode,LevCode,staffcode) values ('" + SqlText(ddlgradepay.SelectedValue) + "','" + SqlText(ddllevel.SelectedItem.Text) + "','" + collegecode + "',0,'" + staffcode + "')  select distinct levelname from gradepaymaster where collegecode='" + collegecode + "' and gradepay='" + SqlText(ddlgradepay.SelectedValue) + "' and levelname<>''";
             ds1 = da.select_method(slectquery, hat, "Text");
             if (ds1.Tables[0].Rows.Count > 0)
             {
@@ -283,7 +277,7 @@ public partial class GradePayMaster : System.Web.UI.Page
             #region leavegrid
             for (int jj = 0; jj < grdlev.Rows.Count; jj++)
             {
-                foreach (DataRow dr in dtleave.Rows)
+                foreach (DataRow dr in new[] { dtleave.Rows[jj] })
                 {                   
 
                     DropDownList ddllev = ((DropDownList)((GridView)(this.grdlev)).Rows[jj].FindControl("ddlgd"));
@@ -319,10 +313,6 @@ public partial class GradePayMaster : System.Web.UI.Page
         {
             lblgrd.Visible = false;
             lblerr.Visible = false;
-            // Clears any existing common row for this grade pay before the form is filled in. The
-            // select below can then only find a row if another one remains.
-            string sql123 = "delete gradepaymaster where Levelname = '' and GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "'";
-            da.sqlnonquery(sql123);
             divcommon.Visible = true;
             divgrdlev.Visible = false;
             // Switches the confirm step to save mode while the common panel is open.
@@ -410,10 +400,6 @@ public partial class GradePayMaster : System.Web.UI.Page
                         btndelcom.Visible = true;
                         btnexitcom.Visible = true;
                     }
-                    else
-                    {
-                        divcommon.Visible = false;
-                    }
                 }
             }
 
@@ -458,18 +444,9 @@ public partial class GradePayMaster : System.Web.UI.Page
     {
         if (e.Row.RowType == DataControlRowType.DataRow)
         {
-            // Rows whose OD value is "leave", compared without regard to case, have their first
-            // cell hidden.
-            if (Convert.ToString(DataBinder.Eval(e.Row.DataItem, "OD")).ToLower() == "leave")
-            {
-                e.Row.Controls[0].Visible = false;
-                e.Row.Attributes.Add("bgcolor", "White");
-            }
-
             if (e.Row.RowType == DataControlRowType.DataRow)
             {
-                string s = ((GridView)sender).SelectedValue.ToString();
-                string grd = e.Row.Cells[0].Text;
+                string grd = ddlgradepay.SelectedValue;
 
                 // A grade stored as "0/0" is shown as NA.
                 if (grd == "0/0")
@@ -617,9 +594,10 @@ public partial class GradePayMaster : System.Web.UI.Page
     protected void btndelcom_Click(object sender, EventArgs e)
     {
         savecheck = 0;
-        // Only sets the flags. The delete itself happens when btnyes_Click runs with savecheck at
-        // 0.
+        // Sets the flags and opens the confirm. The delete itself happens when btnyes_Click runs
+        // with savecheck at 0.
         delcheck = 1;
+        imgdiv2.Visible = true;
     }
     #endregion
    
@@ -678,9 +656,9 @@ public partial class GradePayMaster : System.Web.UI.Page
                         btnaddcom.Visible = true;
                         chk_common.Checked = false;
                         grdlev.Visible = false;
-                        // Rebinds the dropdowns on every row pass. Later rows therefore read grid
-                        // controls after the lists have been rebound.
-                        PageLoad();
+                        // Rebinds the dropdowns once the last row is saved, so every row reads the
+                        // chosen grade pay.
+                        if (jj == grdlev.Rows.Count - 1) PageLoad();
                         panelrow.Visible = true;
                         divcommon.Visible = false;
                         divgrdlev.Visible = false;
@@ -722,7 +700,7 @@ public partial class GradePayMaster : System.Web.UI.Page
                         btnaddcom.Visible = true;
                         chk_common.Checked = false;
                         grdlev.Visible = false;
-                        PageLoad();
+                        if (jj == grdlev.Rows.Count - 1) PageLoad();
                         panelrow.Visible = true;
                         divcommon.Visible = false;
                         divgrdlev.Visible = false;
@@ -782,6 +760,7 @@ public partial class GradePayMaster : System.Web.UI.Page
     /// </summary>
     protected void btnyes_Click(object sender, EventArgs e)
     {
+        imgdiv2.Visible = false;
         if (savecheck == 1)
         {
             // Saving from the confirm step needs both basic pay and pay band. Otherwise focus goes
@@ -814,7 +793,7 @@ public partial class GradePayMaster : System.Web.UI.Page
     }
     protected void btnno_Click(object sender, EventArgs e)
     {
-
+        imgdiv2.Visible = false;
     }
 
     #region BUTTON GO & ADD & SAVE & DELETE & EXIT

@@ -7,38 +7,6 @@ using System.Web.UI.WebControls;
 /// </summary>
 public partial class GradePayMaster
 {
-    protected void btn_levdelete_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btn_levexit_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btn_levsave_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btn_levupdate_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnerrclose_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btngrade_click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btngradeexit_click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnlevadd_click(object sender, EventArgs e)
-    {
-    }
-
     protected void btnltypeoverdel_Click(object sender, EventArgs e)
     {
     }
@@ -111,14 +79,6 @@ public partial class GradePayMaster
     {
     }
 
-    protected void cb_poplt_CheckedChange(object sender, EventArgs e)
-    {
-    }
-
-    protected void cb_popltype_CheckedChange(object sender, EventArgs e)
-    {
-    }
-
     protected void cbfallowoverded_CheckedChange(object sender, EventArgs e)
     {
     }
@@ -127,31 +87,11 @@ public partial class GradePayMaster
     {
     }
 
-    protected void cbl_poplt_SelectedIndexChange(object sender, EventArgs e)
-    {
-    }
-
     protected void ddloverall_change(object sender, EventArgs e)
     {
     }
 
     protected void ddloverdedmode_indexchanged(object sender, EventArgs e)
-    {
-    }
-
-    protected void grd_lev_rowbound(object sender, GridViewRowEventArgs e)
-    {
-    }
-
-    protected void grd_lev_rowcommand(object sender, GridViewCommandEventArgs e)
-    {
-    }
-
-    protected void grdcom_rowbound(object sender, GridViewRowEventArgs e)
-    {
-    }
-
-    protected void grdcom_rowcommand(object sender, GridViewCommandEventArgs e)
     {
     }
 
@@ -184,10 +124,6 @@ public partial class GradePayMaster
     }
 
     protected void grdoverded_rowcommand(object sender, GridViewCommandEventArgs e)
-    {
-    }
-
-    protected void rdbmainind_change(object sender, EventArgs e)
     {
     }
 

@@ -109,9 +109,13 @@ namespace ASP {
         }
 
         #region Individual leave type
+        /// <summary>The leave type entry panel (ltype_div) and, beside it, the grid of its rows.</summary>
         private HtmlGenericControl __BuildControlltype_div() {
+            HtmlGenericControl wrapper = new HtmlGenericControl("div");
+            wrapper.ID = "divltype";
             HtmlGenericControl div = NewPanel("ltype_div");
             ltype_div = div;
+            wrapper.Controls.Add(div);
             ControlCollection content = div.Controls;
             content.Add(new LiteralControl("<br /><center>"));
             content.Add(__BuildControllbl_h3());
@@ -127,7 +131,6 @@ namespace ASP {
             content.Add(filterml = NewFilter("filterml", "txt_ml", ""));
             content.Add(new LiteralControl("<br /><table style=\"margin-left: 110px; margin-top: 10px;\"><tr><td>"));
             content.Add(cbsuninc = NewCheckBox("cbsuninc", "Sunday Included"));
-            cbsuninc.Checked = true;
             content.Add(new LiteralControl("</td><td>"));
             content.Add(cbholinc = NewCheckBox("cbholinc", "Holiday Included"));
             content.Add(new LiteralControl("</td></tr><tr><td>"));
@@ -141,7 +144,10 @@ namespace ASP {
             content.Add(btn_levupdate = NewButton("btn_levupdate", "Update", false, btn_levupdate_Click));
             content.Add(btn_levdelete = NewButton("btn_levdelete", "Delete", false, btn_levdelete_Click));
             content.Add(btn_levexit = NewButton("btn_levexit", "Exit", true, btn_levexit_Click));
-            content.Add(new LiteralControl("</center><br /><center>"));
+            content.Add(new LiteralControl("</center><br />"));
+            divgrdltype = NewPanel("divgrdltype");
+            divgrdltype.Attributes["style"] = "border: 2px solid indigo; border-radius: 10px; margin-left: 27px; width: 703px; overflow: auto;";
+            wrapper.Controls.Add(divgrdltype);
             grd_lev = NewGrid("grd_lev");
             grd_lev.Columns.Add(LabelColumn("Leave Type", "lbl_levtype", "levtype"));
             grd_lev.Columns.Add(LabelColumn("Yearly Leaves", "lbl_yrlev", "yrlev"));
@@ -152,9 +158,10 @@ namespace ASP {
             grd_lev.Columns.Add(LabelColumn("Yearly CarryOver", "lbl_yrcarry", "yrcarry"));
             grd_lev.RowDataBound += new GridViewRowEventHandler(grd_lev_rowbound);
             grd_lev.RowCommand += new GridViewCommandEventHandler(grd_lev_rowcommand);
-            content.Add(grd_lev);
-            content.Add(new LiteralControl("</center><br />"));
-            return div;
+            divgrdltype.Controls.Add(new LiteralControl("<center>"));
+            divgrdltype.Controls.Add(grd_lev);
+            divgrdltype.Controls.Add(new LiteralControl("</center>"));
+            return wrapper;
         }
         #endregion
 
@@ -181,9 +188,16 @@ namespace ASP {
             container.Controls.Add(new LiteralControl(" "));
             container.Controls.Add(delete);
         }
+        /// <summary>
+        /// The level grid panel (divgrdlev) and, beside it so that the common part reaches them
+        /// too, the confirm popup, the alert and the frame of the staff master settings.
+        /// </summary>
         private HtmlGenericControl __BuildControldivgrdlev() {
+            HtmlGenericControl wrapper = new HtmlGenericControl("div");
+            wrapper.ID = "divlevels";
             HtmlGenericControl div = NewPanel("divgrdlev");
             divgrdlev = div;
+            wrapper.Controls.Add(div);
             ControlCollection content = div.Controls;
             panelrow = new Panel();
             panelrow.ID = "panelrow";
@@ -206,6 +220,7 @@ namespace ASP {
             content.Add(btnSave = NewButton("btnSave", "Save", true, btnSave_Click));
             content.Add(btnExit = NewButton("btnExit", "Exit", true, btnExit_Click));
             content.Add(new LiteralControl("</center>"));
+            content = wrapper.Controls;
             imgdiv2 = new HtmlGenericControl("div");
             imgdiv2.ID = "imgdiv2";
             imgdiv2.Visible = false;
@@ -234,7 +249,7 @@ namespace ASP {
             EmailApplyForm.Attributes["style"] = "width: 700px; height: 400px;";
             divinterleav.Controls.Add(EmailApplyForm);
             content.Add(divinterleav);
-            return div;
+            return wrapper;
         }
         private CheckBox __BuildControlchk_common() {
             CheckBox check = NewCheckBox("chk_common", "Common");

@@ -85,7 +85,8 @@ namespace SqlServer
         {
             var tables = new List<DataTable>();
             new Batch(this).Run(tables);
-            return new DataTableReader(tables.ToArray());
+            // A batch with no SELECT gives a reader with no result columns, as SQL Server's does.
+            return new DataTableReader(tables.Count == 0 ? new[] { new DataTable() } : tables.ToArray());
         }
 
         internal SqliteCommand Sqlite(string text)

@@ -170,8 +170,16 @@ namespace GradePayMaster.Tests
         {
             if (Fields.ContainsKey(id) || id.StartsWith("__")) return id;
             Match m = Regex.Match(Html, "name=\"([^\"]*\\$" + Regex.Escape(id) + ")(?:\\$[^\"]*)?\"");
-            if (!m.Success) m = Regex.Match(Html, "(\\w+(?:\\$\\w+)*\\$" + Regex.Escape(id) + ")(?![\\w$])");
-            return m.Success ? m.Groups[1].Value : id;
+            if (m.Success) return m.Groups[1].Value;
+            // A control with no field of its own (a grid): its name as its postback scripts give it.
+            for (int at = Html.IndexOf("$" + id); at >= 0; at = Html.IndexOf("$" + id, at + 1))
+            {
+                int end = at + id.Length + 1, start = at;
+                if (end < Html.Length && (char.IsLetterOrDigit(Html[end]) || Html[end] == '_' || Html[end] == '$')) continue;
+                while (start > 0 && (char.IsLetterOrDigit(Html[start - 1]) || Html[start - 1] == '_' || Html[start - 1] == '$')) start--;
+                return Html.Substring(start, end - start);
+            }
+            return id;
         }
 
         string Value(string id)

@@ -35,5 +35,14 @@ namespace GradePayMaster.Tests
             Assert.Equal("Staff Status(1)", page.InputValue("txt_stat"));
             Assert.Equal("Deduction(2)", page.InputValue("txt_deduct"));
         }
+
+        [Fact]
+        public void TheCommonListsAreBoundAsPageLoadSays()
+        {
+            var page = IndividualTests.Popup().Tick("chk_common", true);
+            Assert.Equal(new[] { "Teaching", "Non-Teaching" }, page.Options("ddlstr"));
+            Assert.Equal(new[] { "5400" }, page.Options("ddlgradepay"));
+            Assert.Equal(new[] { "Select", "L1", "L2" }, page.Options("ddllevel"));
+        }
     }
 }

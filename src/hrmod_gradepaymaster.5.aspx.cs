@@ -23,6 +23,7 @@ public partial class GradePayMaster
         public Label Names, Alert;
         public Button Save, Update, Delete;
         public bool Modes;
+        public WebControl Picker;
         public CheckBox FromAllow;
         public TextBox FromAllowText;
     }
@@ -106,9 +107,22 @@ public partial class GradePayMaster
         if (names.Count == 0)
             return;
         part.Names.Text = string.Join(",", (string[])names.ToArray(typeof(string)));
+        resetpanel(part);
+    }
+
+    /// <summary>Opens the entry panel with every setting empty, to add.</summary>
+    void resetpanel(EntryPart part)
+    {
         foreach (WebControl control in part.Controls)
             setcontrol(control, control is DropDownList ? ((DropDownList)control).Items[0].Text : "");
         openpanel(part, true);
+    }
+
+    /// <summary>The names an entry is saved under: the picked one of an Overall part, else the
+    /// names the panel was opened for.</summary>
+    string[] entrynames(EntryPart part)
+    {
+        return part.Picker == null ? part.Names.Text.Split(',') : new[] { controlvalue(part.Picker) };
     }
 
     void openpanel(EntryPart part, bool adding)
@@ -126,6 +140,8 @@ public partial class GradePayMaster
     bool hasrequired(EntryPart part)
     {
         string value = controlvalue(part.Controls[Array.IndexOf(part.Columns, part.Required)]);
+        if (entrynames(part)[0] == "")
+            value = "";
         part.Alert.Visible = value == "";
         part.Alert.Text = part.RequiredMessage;
         return value != "";
@@ -143,7 +159,7 @@ public partial class GradePayMaster
         if (!hasrequired(part))
             return;
         DataTable table = entries(part);
-        foreach (string name in part.Names.Text.Split(','))
+        foreach (string name in entrynames(part))
         {
             DataRow row = null;
             foreach (DataRow existing in table.Rows)
@@ -166,6 +182,8 @@ public partial class GradePayMaster
         DataRow row = entries(part).Rows[index];
         ViewState[part.Key + "row"] = index;
         part.Names.Text = Convert.ToString(row[part.TypeColumn]);
+        if (part.Picker != null)
+            setcontrol(part.Picker, part.Names.Text);
         for (int i = 0; i < part.Columns.Length; i++)
             setcontrol(part.Controls[i], Convert.ToString(row[part.Columns[i]]));
         openpanel(part, false);
@@ -361,7 +379,7 @@ public partial class GradePayMaster
     protected void btnMvTwoRt_Click(object sender, EventArgs e) { moveitems(lb_allowhdr, lb_selallow, true); }
     protected void btnMvOneLt_Click(object sender, EventArgs e) { moveitems(lb_selallow, lb_allowhdr, false); }
     protected void btnMvTwoLt_Click(object sender, EventArgs e) { moveitems(lb_selallow, lb_allowhdr, true); }
-    protected void btnokall_click(object sender, EventArgs e) { pickallow(divallhead, lb_selbasgrad, lb_selallow, txtcomded, lblheaderr); }
+    protected void btnokall_click(object sender, EventArgs e) { pickallow(divallhead, lb_selbasgrad, lb_selallow, divoverall.Visible ? txtoverdedall : txtcomded, lblheaderr); }
     protected void btnexitallow_click(object sender, EventArgs e) { divallhead.Visible = false; }
     protected void imgallhead_Click(object sender, ImageClickEventArgs e) { divallhead.Visible = false; }
     #endregion

@@ -29,10 +29,24 @@ namespace AjaxControlToolkit
             return "'" + (value ?? "").Replace("\\", "\\\\").Replace("'", "\\'") + "'";
         }
 
-        protected void WriteScript(HtmlTextWriter writer, string body)
+        /// <summary>The extender's script for the page, or null.</summary>
+        protected abstract string Script();
+
+        /// <summary>
+        /// Registers the script with the page's ScriptManager, so that it runs again whenever an
+        /// UpdatePanel around the extender is refreshed.
+        /// </summary>
+        protected override void OnPreRender(EventArgs e)
         {
-            if (Enabled && Visible)
-                writer.Write("<script type=\"text/javascript\">(function(){" + body + "})();</script>");
+            base.OnPreRender(e);
+            string script = Enabled ? Script() : null;
+            if (script == null)
+                return;
+            script = "(function(){" + script + "})();";
+            if (ScriptManager.GetCurrent(Page) != null)
+                ScriptManager.RegisterStartupScript(this, typeof(ExtenderBase), ClientID, script, true);
+            else
+                Page.ClientScript.RegisterStartupScript(typeof(ExtenderBase), ClientID, script, true);
         }
     }
 
@@ -54,16 +68,16 @@ namespace AjaxControlToolkit
             return allowed;
         }
 
-        protected override void Render(HtmlTextWriter writer)
+        protected override string Script()
         {
             string target = ClientIdOf(TargetControlID);
-            if (target == null) return;
+            if (target == null) return null;
             string test = FilterMode == FilterModes.InvalidChars
                 ? Js(InvalidChars) + ".indexOf(c)<0"
                 : Js(AllowedCharacters()) + ".indexOf(c)>=0";
-            WriteScript(writer, "var t=document.getElementById(" + Js(target) + ");if(!t)return;" +
+            return "var t=document.getElementById(" + Js(target) + ");if(!t)return;" +
                 "t.addEventListener('keypress',function(e){var c=e.key;if(!c||c.length!=1)return;if(!(" + test + "))e.preventDefault();});" +
-                "t.addEventListener('input',function(){var v='';for(var i=0;i<t.value.length;i++){var c=t.value.charAt(i);if(" + test + ")v+=c;}if(v!=t.value)t.value=v;});");
+                "t.addEventListener('input',function(){var v='';for(var i=0;i<t.value.length;i++){var c=t.value.charAt(i);if(" + test + ")v+=c;}if(v!=t.value)t.value=v;});";
         }
     }
 
@@ -73,14 +87,14 @@ namespace AjaxControlToolkit
         public string PopupControlID { get; set; }
         public PopupControlPopupPosition Position { get; set; }
 
-        protected override void Render(HtmlTextWriter writer)
+        protected override string Script()
         {
             string target = ClientIdOf(TargetControlID), popup = ClientIdOf(PopupControlID);
-            if (target == null || popup == null) return;
-            WriteScript(writer, "var t=document.getElementById(" + Js(target) + "),p=document.getElementById(" + Js(popup) + ");if(!t||!p)return;" +
+            if (target == null || popup == null) return null;
+            return "var t=document.getElementById(" + Js(target) + "),p=document.getElementById(" + Js(popup) + ");if(!t||!p)return;" +
                 "p.style.display='none';" +
                 "t.addEventListener('click',function(e){p.style.position='absolute';p.style.left=t.offsetLeft+'px';p.style.top=(t.offsetTop+t.offsetHeight)+'px';p.style.display='block';e.stopPropagation();});" +
-                "document.addEventListener('click',function(e){if(!p.contains(e.target)&&e.target!==t)p.style.display='none';});");
+                "document.addEventListener('click',function(e){if(document.body.contains(p)&&!p.contains(e.target)&&e.target!==t)p.style.display='none';});";
         }
     }
 
@@ -98,11 +112,12 @@ namespace AjaxControlToolkit
         public string CompletionListHighlightedItemCssClass { get; set; }
         public string CompletionListItemCssClass { get; set; }
 
-        protected override void Render(HtmlTextWriter writer) { }
+        protected override string Script() { return null; }
     }
 
     /// <summary>Plain stand-in: the type of a field of the page that nothing builds.</summary>
     public class CascadingDropDown : ExtenderBase
     {
+        protected override string Script() { return null; }
     }
 }

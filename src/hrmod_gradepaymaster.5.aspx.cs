@@ -246,7 +246,7 @@ public partial class GradePayMaster
         {
             if (!(control is CheckBox) || control == cb_professionaltax || control == radBtn_grosswithlop)
                 continue;
-            bool applies = percent || control == cb_lop || control == cb_special || control == cb_ilop || control == cbinclopoverded || control == cboverallinclop || control == cboverallspecial;
+            bool applies = percent || control == cb_lop || control == cb_special || control == cb_ilop || control == cbinclopoverded;
             control.Enabled = applies;
             if (!applies) ((CheckBox)control).Checked = false;
         }

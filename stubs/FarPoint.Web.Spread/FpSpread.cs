@@ -36,7 +36,6 @@ namespace FarPoint.Web.Spread
 
     public class Column
     {
-        public int Width { get; set; }
     }
 
     public class ColumnHeader
@@ -50,7 +49,6 @@ namespace FarPoint.Web.Spread
         int rowCount, columnCount;
         Cell[,] cells = new Cell[0, 0];
         readonly List<Cell> headerCells = new List<Cell>();
-        readonly List<Column> columns = new List<Column>();
 
         public SheetView()
         {
@@ -65,8 +63,6 @@ namespace FarPoint.Web.Spread
         public int RowCount { get { return rowCount; } set { Resize(value, columnCount); } }
         public int ColumnCount { get { return columnCount; } set { Resize(rowCount, value); } }
 
-        public Column Columns(int column) { return columns[column]; }
-
         void Resize(int rows, int cols)
         {
             Cell[,] resized = new Cell[rows, cols];
@@ -75,7 +71,6 @@ namespace FarPoint.Web.Spread
                     resized[r, c] = r < rowCount && c < columnCount ? cells[r, c] : new Cell();
             cells = resized;
             while (headerCells.Count < cols) headerCells.Add(new Cell());
-            while (columns.Count < cols) columns.Add(new Column());
             rowCount = rows;
             columnCount = cols;
         }
@@ -87,7 +82,7 @@ namespace FarPoint.Web.Spread
         {
             var state = new List<object> { SheetName, rowCount, columnCount };
             for (int c = 0; c < columnCount; c++)
-                state.AddRange(new object[] { headerCells[c].Text, columns[c].Width });
+                state.Add(headerCells[c].Text);
             for (int r = 0; r < rowCount; r++)
                 for (int c = 0; c < columnCount; c++)
                 {
@@ -105,10 +100,7 @@ namespace FarPoint.Web.Spread
             rowCount = columnCount = 0;
             Resize((int)state[i++], (int)state[i++]);
             for (int c = 0; c < columnCount; c++)
-            {
                 headerCells[c].Text = (string)state[i++];
-                columns[c].Width = (int)state[i++];
-            }
             for (int r = 0; r < rowCount; r++)
                 for (int c = 0; c < columnCount; c++)
                 {
@@ -132,10 +124,8 @@ namespace FarPoint.Web.Spread
             : base("CheckBox", row + "," + column)
         {
             Row = row;
-            Column = column;
         }
         public int Row { get; private set; }
-        public int Column { get; private set; }
     }
 
     public delegate void SpreadCommandEventHandler(object sender, SpreadCommandEventArgs e);
@@ -145,7 +135,6 @@ namespace FarPoint.Web.Spread
         public FpSpread() : base(HtmlTextWriterTag.Div) { Sheets = new SheetViewCollection(); }
 
         public SheetViewCollection Sheets { get; private set; }
-        public SheetView ActiveSheetView { get { return Sheets[0]; } }
         public bool ShowHeaderSelection { get; set; }
         public event SpreadCommandEventHandler ButtonCommand;
 
@@ -198,10 +187,7 @@ namespace FarPoint.Web.Spread
             {
                 writer.Write("<table border=\"1\" cellspacing=\"0\" cellpadding=\"2\"><tr>");
                 for (int c = 0; c < sheet.ColumnCount; c++)
-                {
-                    int width = sheet.Columns(c).Width;
-                    writer.Write("<th" + (width > 0 ? " style=\"width:" + width + "px\"" : "") + ">" + HttpUtility.HtmlEncode(sheet.ColumnHeader.Cells[0, c].Text) + "</th>");
-                }
+                    writer.Write("<th>" + HttpUtility.HtmlEncode(sheet.ColumnHeader.Cells[0, c].Text) + "</th>");
                 writer.Write("</tr>");
                 for (int r = 0; r < sheet.RowCount; r++)
                 {

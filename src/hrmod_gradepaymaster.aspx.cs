@@ -260,8 +260,8 @@ public partial class GradePayMaster : System.Web.UI.Page
             lblerr.Visible = false;
             grdlev.Visible = true;
             // One batch does the whole add. It inserts the level row when it is missing, then
-            // returns the grade pay's level names for the grid.
-            string slectquery = "if not exists(select * from gradepaymaster where Levelname = '" + SqlText(ddllevel.SelectedItem.Text) + "' and GradePay='" + SqlText(ddlgradepay.SelectedValue) + "' and collegecode='"+collegecode+"') insert into gradepaymaster(gradepay,levelname,collegecode,LevCode,staffcode) values ('" + SqlText(ddlgradepay.SelectedValue) + "','" + SqlText(ddllevel.SelectedItem.Text) + "','" + collegecode + "',0,'" + staffcode + "')  select distinct levelname from gradepaymaster where collegecode='" + collegecode + "' and gradepay='" + SqlText(ddlgradepay.SelectedValue) + "' and levelname<>''";
+            // returns the grade pay's level rows for the grid.
+            string slectquery = "if not exists(select * from gradepaymaster where Levelname = '" + SqlText(ddllevel.SelectedItem.Text) + "' and GradePay='" + SqlText(ddlgradepay.SelectedValue) + "' and collegecode='"+collegecode+"') insert into gradepaymaster(gradepay,levelname,collegecode,LevCode,staffcode) values ('" + SqlText(ddlgradepay.SelectedValue) + "','" + SqlText(ddllevel.SelectedItem.Text) + "','" + collegecode + "',0,'" + staffcode + "')  select distinct gradepay,levelname from gradepaymaster where collegecode='" + collegecode + "' and gradepay='" + SqlText(ddlgradepay.SelectedValue) + "' and levelname<>''";
             ds1 = da.select_method(slectquery, hat, "Text");
             if (ds1.Tables[0].Rows.Count > 0)
             {
@@ -288,6 +288,7 @@ public partial class GradePayMaster : System.Web.UI.Page
                         ddllev.SelectedIndex = ddllev.Items.IndexOf(ddllev.Items.FindByText(scode));
                         lblgrd.Visible = true;
                     }
+                    txt.Text = dr["gradepay"].ToString();
                 }
             }
             #endregion
@@ -481,9 +482,8 @@ public partial class GradePayMaster : System.Web.UI.Page
 
                 savecheck = 0;
                 delcheck = 1;
-
-                string delquery = "delete gradepaymaster where Levelname = '' and GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and collegecode='" + collegecode + "' select * from gradepaymaster where GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and collegecode='" + collegecode + "'";
-                ds = da.select_method(delquery, hat, "Text");
+                // Opens the confirm; its Yes deletes through btnyes_Click.
+                imgdiv2.Visible = true;
             }
         }
     }
@@ -642,11 +642,10 @@ public partial class GradePayMaster : System.Web.UI.Page
                     {
                         txt.Text = "0";
                     }
-                    // Used when none of the selected grid levels exists yet for this college. If a
-                    // common row exists, its Gradepay is overwritten with the amount. Otherwise a
+                    // Used when none of the selected grid levels exists yet for this college. A
                     // level row is inserted only when that level and grade pay pair is missing, so
-                    // a repeat never creates a duplicate.
-                    query = "if exists(select * from gradepaymaster where GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and Levelname='' and CollegeCode='" + collegecode + "') update gradepaymaster set Gradepay='" + SqlText(txt.Text) + "' where gradepay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and Levelname='' else if not exists(select * from gradepaymaster where Levelname='" + SqlText(leavecat) + "' and GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and CollegeCode='" + collegecode + "') insert into gradepaymaster(gradepay,levelname,collegecode,LevCode,staffcode)values ('" + SqlText(txt.Text) + "','" + SqlText(leavecat) + "','" + collegecode + "','0','" + staffcode + "' )";
+                    // a repeat never creates a duplicate. The common row is left as it is.
+                    query = "if not exists(select * from gradepaymaster where Levelname='" + SqlText(leavecat) + "' and GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and CollegeCode='" + collegecode + "') insert into gradepaymaster(gradepay,levelname,collegecode,LevCode,staffcode)values ('" + SqlText(txt.Text) + "','" + SqlText(leavecat) + "','" + collegecode + "','0','" + staffcode + "' )";
                     int ins = da.sqlnonquery(query);
                     if (ins > 0 || ins == 0 || ins < 0)
                     {
@@ -686,10 +685,9 @@ public partial class GradePayMaster : System.Web.UI.Page
                     {
                         txt.Text = "0";
                     }
-                    // Used when at least one selected level already exists. This adds a middle
-                    // branch that updates an existing level row's Gradepay in place before it
-                    // falls back to inserting.
-                    query = "if exists(select * from gradepaymaster where GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and Levelname='' and CollegeCode='" + collegecode + "') update gradepaymaster set Gradepay='" + SqlText(txt.Text) + "' where gradepay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and Levelname='' else if exists(select * from gradepaymaster where Levelname='" + SqlText(leavecat) + "' and GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and CollegeCode='" + collegecode + "') update gradepaymaster set Gradepay='" + SqlText(txt.Text) + "' where Levelname='" + SqlText(leavecat) + "' and GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and CollegeCode='" + collegecode + "' else if not exists(select * from gradepaymaster where Levelname='" + SqlText(leavecat) + "' and GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and CollegeCode='" + collegecode + "') insert into gradepaymaster(gradepay,levelname,collegecode,LevCode,staffcode)values ('" + SqlText(txt.Text) + "','" + SqlText(leavecat) + "','" + collegecode + "','0','" + staffcode + "' )";
+                    // Used when at least one selected level already exists. It updates an existing
+                    // level row's Gradepay in place before it falls back to inserting.
+                    query = "if exists(select * from gradepaymaster where Levelname='" + SqlText(leavecat) + "' and GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and CollegeCode='" + collegecode + "') update gradepaymaster set Gradepay='" + SqlText(txt.Text) + "' where Levelname='" + SqlText(leavecat) + "' and GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and CollegeCode='" + collegecode + "' else if not exists(select * from gradepaymaster where Levelname='" + SqlText(leavecat) + "' and GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and CollegeCode='" + collegecode + "') insert into gradepaymaster(gradepay,levelname,collegecode,LevCode,staffcode)values ('" + SqlText(txt.Text) + "','" + SqlText(leavecat) + "','" + collegecode + "','0','" + staffcode + "' )";
                     int ins = da.sqlnonquery(query);
                     if (ins > 0 || ins == 0 || ins < 0)
                     {
@@ -772,18 +770,17 @@ public partial class GradePayMaster : System.Web.UI.Page
                     SaveStaffCertificate();
                
 
-                panelzerr.Visible = false;
             }
             else
             {
                 lblerrco.Text = "Please enter the Basic pay";
                 lblerrco.Visible = true;
+                divcommon.Visible = true;
                 txtbasiccom.Focus();
             }
         }
         else if (savecheck == 0)
         {
-            panelzerr.Visible = false;
             DeleteCommonStaffCertificate();
         }
         else if (savecheck == 3)

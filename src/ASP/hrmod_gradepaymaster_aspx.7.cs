@@ -189,16 +189,37 @@ namespace ASP {
             container.Controls.Add(delete);
         }
         /// <summary>
-        /// The level grid panel (divgrdlev) and, beside it so that the common part reaches them
-        /// too, the confirm popup, the alert and the frame of the staff master settings.
+        /// The row of staff category, grade pay, staff level and amount, the level grid panel
+        /// (divgrdlev) and, beside it so that the common part reaches them too, the confirm popup,
+        /// the alert and the frame of the staff master settings.
         /// </summary>
         private HtmlGenericControl __BuildControldivgrdlev() {
             HtmlGenericControl wrapper = new HtmlGenericControl("div");
             wrapper.ID = "divlevels";
+            ControlCollection content = wrapper.Controls;
+            content.Add(new LiteralControl("<table style=\"margin-left: 20px;\"><tr><td>"));
+            content.Add(lblleavecat = NewLabel("lblleavecat", "Staff Category"));
+            content.Add(new LiteralControl("</td><td>"));
+            content.Add(ddlstr = NewList("ddlstr"));
+            content.Add(new LiteralControl("</td><td>"));
+            content.Add(lblgrdpay = NewLabel("lblgrdpay", "Grade Pay"));
+            content.Add(new LiteralControl("</td><td>"));
+            content.Add(ddlgradepay = NewList("ddlgradepay"));
+            ddlgradepay.AutoPostBack = true;
+            ddlgradepay.SelectedIndexChanged += new EventHandler(ddlgradepay_change);
+            content.Add(new LiteralControl("</td></tr><tr><td>"));
+            content.Add(lblleavecats = NewLabel("lblleavecats", "Staff Level"));
+            content.Add(new LiteralControl("</td><td>"));
+            content.Add(ddllevel = NewList("ddllevel"));
+            content.Add(new LiteralControl("</td><td colspan=\"2\">"));
+            content.Add(txtamt = NewTextBox("txtamt", 15));
+            content.Add(filtertxtgrad = NewFilter("filtertxtgrad", "txtamt", "."));
+            content.Add(lblerr = NewAlertLabel("lblerr"));
+            content.Add(new LiteralControl("</td></tr></table>"));
             HtmlGenericControl div = NewPanel("divgrdlev");
             divgrdlev = div;
-            wrapper.Controls.Add(div);
-            ControlCollection content = div.Controls;
+            content.Add(div);
+            content = div.Controls;
             panelrow = new Panel();
             panelrow.ID = "panelrow";
             content.Add(panelrow);
@@ -269,23 +290,6 @@ namespace ASP {
             content.Add(lblcom = NewLabel("lblcom", "Common Grade Pay"));
             content.Add(lblcomerr = NewAlertLabel("lblcomerr"));
             content.Add(new LiteralControl("</center><br /><table style=\"margin-left: 20px;\"><tr><td>"));
-            content.Add(lblleavecat = NewLabel("lblleavecat", "Staff Category"));
-            content.Add(new LiteralControl("</td><td>"));
-            content.Add(ddlstr = NewList("ddlstr"));
-            content.Add(new LiteralControl("</td></tr><tr><td>"));
-            content.Add(lblgrdpay = NewLabel("lblgrdpay", "Grade Pay"));
-            content.Add(new LiteralControl("</td><td>"));
-            content.Add(ddlgradepay = NewList("ddlgradepay"));
-            ddlgradepay.AutoPostBack = true;
-            ddlgradepay.SelectedIndexChanged += new EventHandler(ddlgradepay_change);
-            content.Add(new LiteralControl("</td></tr><tr><td>"));
-            content.Add(lblleavecats = NewLabel("lblleavecats", "Staff Level"));
-            content.Add(new LiteralControl("</td><td>"));
-            content.Add(ddllevel = NewList("ddllevel"));
-            content.Add(txtamt = NewTextBox("txtamt", 15));
-            content.Add(filtertxtgrad = NewFilter("filtertxtgrad", "txtamt", "."));
-            content.Add(lblerr = NewAlertLabel("lblerr"));
-            content.Add(new LiteralControl("</td></tr><tr><td>"));
             content.Add(lblbasiccom = NewLabel("lblbasiccom", "Basic Pay"));
             content.Add(new LiteralControl("</td><td>"));
             content.Add(txtbasiccom = NewTextBox("txtbasiccom", 15));

@@ -37,16 +37,29 @@ namespace GradePayMaster.Tests
             Assert.Equal("ML", grid[2][0]);
         }
 
-        [Fact]
-        public void ChoosingAGradePayListsItsOwnLevelsAndKeepsItsCommonDetails()
+        /// <summary>The amount box of each level grid row.</summary>
+        static string[] Amounts(string grid)
         {
-            Db.Exec("insert into StaffLevelMaster values ('L3','Level Three','13')");
-            var page = IndividualTests.Popup().Tick("chk_common", true).Post("ddlgradepay", "ddlgradepay", "4200");
+            return Regex.Matches(grid, "<input[^>]*txtamt\"[^>]*>").Cast<Match>().Select(m => Regex.Match(m.Value, "value=\"([^\"]*)\"").Groups[1].Value).ToArray();
+        }
+
+        /// <summary>The popup with 5400's levels listed, Common unticked.</summary>
+        static Browser Levels5400()
+        {
+            return IndividualTests.Popup().Post("ddlgradepay", "ddlgradepay", "4200").Post("ddlgradepay", "ddlgradepay", "5400");
+        }
+
+        [Fact]
+        public void ChoosingAGradePayListsItsOwnLevelsWithTheirAmountsAndKeepsItsCommonDetails()
+        {
+            var page = IndividualTests.Popup().Post("ddlgradepay", "ddlgradepay", "4200");
             Assert.Equal(new[] { "L1" }, Levels(page.Element("grdlev")));
-            page.Tick("chk_common", false).Tick("chk_common", true).Post("ddlgradepay", "ddlgradepay", "5400");
-            string rows = page.Element("grdlev");
-            Assert.Equal(new[] { "L1", "L2" }, Levels(rows));
-            Assert.Equal(2, Regex.Matches(rows, "value=\"5400\"").Count);
+            Assert.Equal(new[] { "4200" }, Amounts(page.Element("grdlev")));
+            Assert.Equal("4200", page.InputValue("ddlgradepay"));
+            page.Post("ddlgradepay", "ddlgradepay", "5400");
+            Assert.Equal(new[] { "L1", "L2" }, Levels(page.Element("grdlev")));
+            Assert.Equal(new[] { "5400", "5400" }, Amounts(page.Element("grdlev")));
+            Assert.NotNull(page.Element("ddlgradepay"));
             Assert.Equal("15600", Scalar("select Basicpay from gradepaymaster where gradepay='5400' and levelname=''"));
         }
 
@@ -54,7 +67,7 @@ namespace GradePayMaster.Tests
         public void ALevelIsAddedToTheGradePayWithTheCodesMessages()
         {
             Db.Exec("insert into StaffLevelMaster values ('L3','Level Three','13')");
-            var page = IndividualTests.Popup().Tick("chk_common", true);
+            var page = IndividualTests.Popup();
             page.Click("btnaddcom", "txtamt", "100");
             Assert.Equal("Select Teaching/Non-Teaching!", page.Text("lblerr"));
             page.Click("btnaddcom", "ddllevel", "L3", "txtamt", "");
@@ -62,7 +75,47 @@ namespace GradePayMaster.Tests
             page.Click("btnaddcom", "ddllevel", "L3", "txtamt", "100");
             Assert.Equal("1", Scalar("select count(*) from gradepaymaster where gradepay='5400' and levelname='L3' and collegecode='13'"));
             Assert.Equal(new[] { "L1", "L2", "L3" }, Levels(page.Element("grdlev")));
+            Assert.Equal(new[] { "5400", "5400", "5400" }, Amounts(page.Element("grdlev")));
             Assert.Equal("15600", Scalar("select Basicpay from gradepaymaster where gradepay='5400' and levelname=''"));
+        }
+
+        [Fact]
+        public void SavingTheLevelGridAsksForTheBasicPayThenStoresEveryLevelAndLeavesTheCommonRow()
+        {
+            Db.Exec("insert into gradepaymaster (gradepay,levelname,collegecode,LevCode,staffcode) values ('4200','L2','13','0','S1');" +
+                    "insert into gradepaymaster (gradepay,levelname,collegecode,LevCode,staffcode,Basicpay,payband) values ('4200','','13','0','S1','9000','5200-20200')");
+            var page = IndividualTests.Popup().Post("ddlgradepay", "ddlgradepay", "4200").Click("btnSave");
+            Assert.NotNull(page.Element("imgdiv2"));
+            page.Click("btnyes");
+            Assert.Equal("Please enter the Basic pay", page.Text("lblerrco"));
+            Assert.NotNull(page.Element("txtbasiccom"));
+
+            string grid = page.Name("grdlev");
+            page.Click("btnSave", "txtbasiccom", "9000", "txtpayband", "5200-20200", grid + "$ctl03$txtamt", "4300").Click("btnyes");
+            Assert.Equal("Updated Sucessfully", page.Text("lblalerterr"));
+            Assert.Equal("L1", Scalar("select levelname from gradepaymaster where gradepay='4200' and levelname<>''"));
+            Assert.Equal("L2", Scalar("select levelname from gradepaymaster where gradepay='4300'"));
+            Assert.Equal("9000", Scalar("select Basicpay from gradepaymaster where gradepay='4200' and levelname=''"));
+            Assert.Equal("3", Scalar("select count(*) from gradepaymaster where gradepay='5400'"));
+
+            page.Click("btnExit");
+            Assert.Contains("src=\"HrStaffMasterSetting.aspx\"", page.Element("divinterleav"));
+        }
+
+        [Fact]
+        public void DeletingALevelRowAsksFirst()
+        {
+            var page = Levels5400().Post("ctl02$lnk_delgrd");
+            Assert.NotNull(page.Element("imgdiv2"));
+            Assert.Equal("3", Scalar("select count(*) from gradepaymaster where gradepay='5400'"));
+            page.Click("btnno");
+            Assert.Null(page.Element("imgdiv2"));
+
+            page.Post("ctl02$lnk_delgrd").Click("btnyes");
+            Assert.Equal("Details Deleted Sucessfully", page.Text("lblalerterr"));
+            Assert.Equal("0", Scalar("select count(*) from gradepaymaster where gradepay='5400'"));
+            page.Click("btnerrclose").Click("btnaddcom", "ddllevel", "L2", "txtamt", "1").Post("ctl02$lnk_delgrd");
+            Assert.NotNull(page.Element("btnyes"));
         }
 
         [Fact]
@@ -118,24 +171,6 @@ namespace GradePayMaster.Tests
             Assert.Null(page.Element("imgdiv2"));
             Assert.Equal("Details Deleted Sucessfully", page.Text("lblalerterr"));
             Assert.Null(Scalar("select Basicpay from gradepaymaster where gradepay='5400' and levelname=''"));
-        }
-
-        [Fact]
-        public void SavingTheLevelGridStoresEveryRowAndExitOpensTheStaffSettings()
-        {
-            Db.Exec("delete from gradepaymaster where levelname=''; insert into gradepaymaster (gradepay,levelname,collegecode,LevCode,staffcode) values ('4200','L2','13','0','S1')");
-            var page = IndividualTests.Popup().Tick("chk_common", true);
-            page.Post("ddlgradepay", "txtbasiccom", "9000", "txtpayband", "5200-20200", "ddlgradepay", "4200").Click("btnSave");
-            Assert.NotNull(page.Element("imgdiv2"));
-            string grid = page.Name("grdlev");
-            page.Click("btnyes", grid + "$ctl02$ddlgd", "L2", grid + "$ctl02$txtamt", "4300", grid + "$ctl03$ddlgd", "L1", grid + "$ctl03$txtamt", "4400");
-            Assert.Equal("Updated Sucessfully", page.Text("lblalerterr"));
-            Assert.Equal("L1", Scalar("select levelname from gradepaymaster where gradepay='4400'"));
-            Assert.Equal("L2", Scalar("select levelname from gradepaymaster where gradepay='4300'"));
-            Assert.Equal("1", Scalar("select count(*) from gradepaymaster where gradepay='5400' and levelname='L1'"));
-
-            page.Click("btnExit");
-            Assert.Contains("src=\"HrStaffMasterSetting.aspx\"", page.Element("divinterleav"));
         }
 
         [Fact]

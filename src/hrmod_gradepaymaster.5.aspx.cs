@@ -172,8 +172,21 @@ public partial class GradePayMaster
             }
             fillrow(part, row);
         }
-        part.Panel.Visible = false;
+        closepanel(part);
         showentries(part, table);
+    }
+
+    /// <summary>After Save, Update or Delete: an Overall part's panel stays open, emptied, for the
+    /// next entry; an Individual part's panel closes, as its Add opens it again.</summary>
+    void closepanel(EntryPart part)
+    {
+        if (part.Picker == null)
+        {
+            part.Panel.Visible = false;
+            return;
+        }
+        setcontrol(part.Picker, "");
+        resetpanel(part);
     }
 
     /// <summary>A click on a grid row loads it back into the panel for Update / Delete.</summary>
@@ -195,7 +208,7 @@ public partial class GradePayMaster
             return;
         DataTable table = entries(part);
         fillrow(part, table.Rows[(int)ViewState[part.Key + "row"]]);
-        part.Panel.Visible = false;
+        closepanel(part);
         showentries(part, table);
     }
 
@@ -203,7 +216,7 @@ public partial class GradePayMaster
     {
         DataTable table = entries(part);
         table.Rows.RemoveAt((int)ViewState[part.Key + "row"]);
-        part.Panel.Visible = false;
+        closepanel(part);
         showentries(part, table);
     }
 

@@ -34,17 +34,27 @@ namespace GradePayMaster.Tests
         }
 
         [Fact]
-        public void AnOverallAllowanceIsAddedEditedAndDeleted()
+        public void OverallAllowancesAreEnteredOneAfterAnotherEditedAndDeleted()
         {
             var page = Overall().Click("btnoverallowsave", "ddloverallallow", "HRA");
             Assert.Equal("Please Enter the Value", page.Text("lbloverallowerr"));
             page.Click("btnoverallowsave", "ddloverallallow", "HRA", "ddloverallmode", "Percent", "txtoverallval", "8", "rboverall", "rdboverallfrmbasgp");
             Assert.Equal(new[] { "HRA", "Percent", "8", "False", "False", "True", "False", "False", "" }, page.Table("grdoverallallow")[1]);
+            Assert.Equal("", page.InputValue("txtoverallval"));
+            page.Click("btnoverallowsave", "ddloverallallow", "DA", "txtoverallval", "250");
+            Assert.Equal(new[] { "HRA", "DA" }, page.Table("grdoverallallow").Skip(1).Select(r => r[0]));
 
             page.Post("grdoverallallow", "__EVENTARGUMENT", "Select$0").Click("btnoverallowupdate", "txtoverallval", "9");
             Assert.Equal("9", page.Table("grdoverallallow")[1][2]);
-            page.Post("grdoverallallow", "__EVENTARGUMENT", "Select$0").Click("btnoverallowdel");
-            Assert.Null(page.Element("grdoverallallow"));
+            Assert.Null(page.Element("btnoverallowupdate"));
+            page.Click("btnoverallowsave", "ddloverallallow", "DA", "txtoverallval", "300");
+            Assert.Equal(new[] { "9", "300" }, page.Table("grdoverallallow").Skip(1).Select(r => r[2]));
+
+            page.Post("grdoverallallow", "__EVENTARGUMENT", "Select$1").Click("btnoverallowdel");
+            Assert.Equal(2, page.Table("grdoverallallow").Count);
+            Assert.NotNull(page.Element("btnoverallowsave"));
+            page.Click("btnoverallowexit");
+            Assert.Null(page.Element("allowover_div"));
         }
 
         [Fact]

@@ -13,6 +13,11 @@ using FarPoint.Web.Spread;
 /// </summary>
 public partial class GradePayMaster
 {
+    /// <summary>The college's (@college) allowance, deduction and leave type names.</summary>
+    const string allowancequery = "select distinct allowname from allowancemaster where collegecode=@college order by allowname";
+    const string deductionquery = "select distinct dedname from deductionmaster where collegecode=@college order by dedname";
+    const string leavequery = "select distinct leavetype from leavemaster where collegecode=@college order by leavetype";
+
     protected void ddlcollege_change(object sender, EventArgs e)
     {
         bindfilters();
@@ -212,9 +217,9 @@ public partial class GradePayMaster
         lbl_alert.Visible = false;
         hat.Clear();
         hat.Add("college", ddlcollege.SelectedValue);
-        bindlist(cbl_popallowance, cb_popallowance, txt_popallow, "Allowance", "select distinct allowname from allowancemaster where collegecode=@college order by allowname", "allowname", "allowname", false);
-        bindlist(cbl_popdd, cb_popdd, txt_popdeduct, "Deduction", "select distinct dedname from deductionmaster where collegecode=@college order by dedname", "dedname", "dedname", false);
-        bindlist(cbl_poplt, cb_poplt, txt_popltype, "Leave Type", "select distinct leavetype from leavemaster where collegecode=@college order by leavetype", "leavetype", "leavetype", false);
+        bindlist(cbl_popallowance, cb_popallowance, txt_popallow, "Allowance", allowancequery, "allowname", "allowname", false);
+        bindlist(cbl_popdd, cb_popdd, txt_popdeduct, "Deduction", deductionquery, "dedname", "dedname", false);
+        bindlist(cbl_poplt, cb_poplt, txt_popltype, "Leave Type", leavequery, "leavetype", "leavetype", false);
         poperrjs.Visible = true;
         rdbmainind.Checked = true;
         rdbmainoverall.Checked = false;
@@ -264,8 +269,8 @@ public partial class GradePayMaster
         bindlist(cbl_staffc, cb_staffc, txt_staffc, "Staff Category", "select category_code,category_name from staffcategorizer where college_code=@college order by category_name", "category_name", "category_code");
         bindlist(cbl_stype, cb_stype, txt_stype, "Staff Type", "select distinct stftype from staffmaster where college_code=@college and stftype<>'' order by stftype", "stftype", "stftype");
         bindlist(cbl_stat, cb_stat, txt_stat, "Staff Status", "select distinct stfstatus from staffmaster where college_code=@college and stfstatus<>'' order by stfstatus", "stfstatus", "stfstatus");
-        bindlist(cbl_allow, cb_allow, txt_allow, "Allowance", "select distinct allowname from allowancemaster where collegecode=@college order by allowname", "allowname", "allowname");
-        bindlist(cbl_deduction, cb_deduction, txt_deduct, "Deduction", "select distinct dedname from deductionmaster where collegecode=@college order by dedname", "dedname", "dedname");
+        bindlist(cbl_allow, cb_allow, txt_allow, "Allowance", allowancequery, "allowname", "allowname");
+        bindlist(cbl_deduction, cb_deduction, txt_deduct, "Deduction", deductionquery, "dedname", "dedname");
     }
 
     void bindlist(CheckBoxList cbl, CheckBox cb, TextBox txt, string name, string query, string textfield, string valuefield, bool tick = true)

@@ -96,6 +96,13 @@ public partial class GradePayMaster
         else ((TextBox)control).Text = value;
     }
 
+    /// <summary>A part's box turns its Add button on or off; off also closes its entry panel.</summary>
+    static void showadd(CheckBox box, Button add, HtmlGenericControl panel)
+    {
+        add.Visible = box.Checked;
+        panel.Visible = panel.Visible && box.Checked;
+    }
+
     /// <summary>Add: opens the entry panel, empty, for the names ticked in the picker.</summary>
     void addentries(EntryPart part, CheckBoxList picker, string pickmessage)
     {
@@ -273,11 +280,7 @@ public partial class GradePayMaster
     #endregion
 
     #region Allowances
-    protected void cb_popallow_CheckedChange(object sender, EventArgs e)
-    {
-        btn_addall.Visible = cb_popallow.Checked;
-        allow_div.Visible = allow_div.Visible && cb_popallow.Checked;
-    }
+    protected void cb_popallow_CheckedChange(object sender, EventArgs e) { showadd(cb_popallow, btn_addall, allow_div); }
     protected void cb_popallowance_CheckedChange(object sender, EventArgs e) { selectall(cb_popallowance, cbl_popallowance, txt_popallow, "Allowance"); }
     protected void cbl_popallowance_SelectedIndexChange(object sender, EventArgs e) { showcount(cb_popallowance, cbl_popallowance, txt_popallow, "Allowance"); }
     protected void btnaddall_click(object sender, EventArgs e) { addentries(allowpart(), cbl_popallowance, "Please Select Allowance"); }
@@ -295,11 +298,7 @@ public partial class GradePayMaster
     #endregion
 
     #region Deductions
-    protected void cb_popdeduct_CheckedChange(object sender, EventArgs e)
-    {
-        btnaddded.Visible = cb_popdeduct.Checked;
-        deduct_div.Visible = deduct_div.Visible && cb_popdeduct.Checked;
-    }
+    protected void cb_popdeduct_CheckedChange(object sender, EventArgs e) { showadd(cb_popdeduct, btnaddded, deduct_div); }
     protected void cb_popdd_CheckedChange(object sender, EventArgs e) { selectall(cb_popdd, cbl_popdd, txt_popdeduct, "Deduction"); }
     protected void cbl_popdd_SelectedIndexChange(object sender, EventArgs e) { showcount(cb_popdd, cbl_popdd, txt_popdeduct, "Deduction"); }
     protected void btnaddded_click(object sender, EventArgs e) { addentries(deductpart(), cbl_popdd, "Please Select Deduction"); }
@@ -329,7 +328,7 @@ public partial class GradePayMaster
     {
         hat.Clear();
         hat.Add("college", ddlcollege.SelectedValue);
-        ds = da.select_method("select distinct allowname from allowancemaster where collegecode=@college order by allowname", hat, "Text");
+        ds = da.select_method(allowancequery, hat, "Text");
         available.Items.Clear();
         picked.Items.Clear();
         ArrayList chosen = new ArrayList(box.Text.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries));

@@ -23,11 +23,7 @@ public partial class GradePayMaster
     }
 
     #region Leave types
-    protected void cb_popltype_CheckedChange(object sender, EventArgs e)
-    {
-        btnlevadd.Visible = cb_popltype.Checked;
-        ltype_div.Visible = ltype_div.Visible && cb_popltype.Checked;
-    }
+    protected void cb_popltype_CheckedChange(object sender, EventArgs e) { showadd(cb_popltype, btnlevadd, ltype_div); }
     protected void cb_poplt_CheckedChange(object sender, EventArgs e) { selectall(cb_poplt, cbl_poplt, txt_popltype, "Leave Type"); }
     protected void cbl_poplt_SelectedIndexChange(object sender, EventArgs e) { showcount(cb_poplt, cbl_poplt, txt_popltype, "Leave Type"); }
     protected void btnlevadd_click(object sender, EventArgs e) { addentries(leavepart(), cbl_poplt, "Please Select Leave Type"); }

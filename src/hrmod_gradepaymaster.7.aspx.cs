@@ -81,31 +81,31 @@ public partial class GradePayMaster
         {
             case "0":
                 lbloverallow.Visible = true;
-                openoverall(overallowpart(), "select distinct allowname as name from allowancemaster where collegecode=@college order by allowname");
+                openoverall(overallowpart(), allowancequery, "allowname");
                 break;
             case "1":
                 lbloverded.Visible = true;
-                openoverall(overdedpart(), "select distinct dedname as name from deductionmaster where collegecode=@college order by dedname");
+                openoverall(overdedpart(), deductionquery, "dedname");
                 break;
             case "2":
                 lbloverleav.Visible = true;
-                openoverall(overlevpart(), "select distinct leavetype as name from leavemaster where collegecode=@college order by leavetype");
+                openoverall(overlevpart(), leavequery, "leavetype");
                 break;
             default:
                 lblovercom.Visible = true;
-                openoverall(overcompart(), null);
+                openoverall(overcompart(), null, null);
                 break;
         }
     }
 
-    void openoverall(EntryPart part, string pickerquery)
+    void openoverall(EntryPart part, string pickerquery, string field)
     {
         DropDownList picker = part.Picker as DropDownList;
         if (picker != null)
         {
             picker.DataSource = da.select_method(pickerquery, hat, "Text");
-            picker.DataTextField = "name";
-            picker.DataValueField = "name";
+            picker.DataTextField = field;
+            picker.DataValueField = field;
             picker.DataBind();
             picker.Visible = true;
         }

@@ -89,23 +89,38 @@ namespace ASP {
             grid.GridLines = GridLines.Both;
             return grid;
         }
-        /// <summary>A grid column whose label shows one field of the bound row.</summary>
-        private TemplateField LabelColumn(string header, string labelId, string field) {
-            TemplateField column = new TemplateField();
-            column.HeaderText = header;
-            column.HeaderStyle.HorizontalAlign = HorizontalAlign.Center;
-            column.ItemStyle.HorizontalAlign = HorizontalAlign.Right;
-            column.ItemTemplate = new CompiledBindableTemplateBuilder(delegate(Control container) {
-                Label label = new Label();
-                label.ID = labelId;
-                label.DataBinding += delegate(object sender, EventArgs e) {
-                    label.Text = Convert.ToString(DataBinder.Eval(((IDataItemContainer)label.BindingContainer).DataItem, field), CultureInfo.CurrentCulture);
-                };
-                container.Controls.Add(new LiteralControl("<center>"));
-                container.Controls.Add(label);
-                container.Controls.Add(new LiteralControl("</center>"));
-            }, null);
-            return column;
+        /// <summary>A centred label of a grid row that shows one field of the bound row.</summary>
+        private static void AddFieldLabel(Control container, string labelId, string field) {
+            Label label = new Label();
+            label.ID = labelId;
+            label.DataBinding += delegate(object sender, EventArgs e) {
+                label.Text = Convert.ToString(DataBinder.Eval(((IDataItemContainer)label.BindingContainer).DataItem, field), CultureInfo.CurrentCulture);
+            };
+            container.Controls.Add(new LiteralControl("<center>"));
+            container.Controls.Add(label);
+            container.Controls.Add(new LiteralControl("</center>"));
+        }
+        /// <summary>
+        /// An entry grid in its panel, centred and wired to its handlers: a column for each header
+        /// and field given in pairs, its label lbl_ and the field.
+        /// </summary>
+        private static GridView NewEntryGrid(HtmlGenericControl div, string id, GridViewRowEventHandler rowbound, GridViewCommandEventHandler rowcommand, params string[] columns) {
+            GridView grid = NewGrid(id);
+            for (int i = 0; i < columns.Length; i += 2) {
+                string field = columns[i + 1];
+                TemplateField column = new TemplateField();
+                column.HeaderText = columns[i];
+                column.HeaderStyle.HorizontalAlign = HorizontalAlign.Center;
+                column.ItemStyle.HorizontalAlign = HorizontalAlign.Right;
+                column.ItemTemplate = new CompiledBindableTemplateBuilder(delegate(Control container) { AddFieldLabel(container, "lbl_" + field, field); }, null);
+                grid.Columns.Add(column);
+            }
+            grid.RowDataBound += rowbound;
+            grid.RowCommand += rowcommand;
+            div.Controls.Add(new LiteralControl("<center>"));
+            div.Controls.Add(grid);
+            div.Controls.Add(new LiteralControl("</center>"));
+            return grid;
         }
 
         #region Individual leave type
@@ -148,19 +163,9 @@ namespace ASP {
             divgrdltype = NewPanel("divgrdltype");
             divgrdltype.Attributes["style"] = "border: 2px solid indigo; border-radius: 10px; margin-left: 27px; width: 703px; overflow: auto;";
             wrapper.Controls.Add(divgrdltype);
-            grd_lev = NewGrid("grd_lev");
-            grd_lev.Columns.Add(LabelColumn("Leave Type", "lbl_levtype", "levtype"));
-            grd_lev.Columns.Add(LabelColumn("Yearly Leaves", "lbl_yrlev", "yrlev"));
-            grd_lev.Columns.Add(LabelColumn("Monthly Leaves", "lbl_monlev", "monlev"));
-            grd_lev.Columns.Add(LabelColumn("Sunday Included", "lbl_incsunday", "incsunday"));
-            grd_lev.Columns.Add(LabelColumn("Holiday Included", "lbl_incholiday", "incholiday"));
-            grd_lev.Columns.Add(LabelColumn("Monthly CarryOver", "lbl_moncarry", "moncarry"));
-            grd_lev.Columns.Add(LabelColumn("Yearly CarryOver", "lbl_yrcarry", "yrcarry"));
-            grd_lev.RowDataBound += new GridViewRowEventHandler(grd_lev_rowbound);
-            grd_lev.RowCommand += new GridViewCommandEventHandler(grd_lev_rowcommand);
-            divgrdltype.Controls.Add(new LiteralControl("<center>"));
-            divgrdltype.Controls.Add(grd_lev);
-            divgrdltype.Controls.Add(new LiteralControl("</center>"));
+            grd_lev = NewEntryGrid(divgrdltype, "grd_lev", grd_lev_rowbound, grd_lev_rowcommand,
+                "Leave Type", "levtype", "Yearly Leaves", "yrlev", "Monthly Leaves", "monlev", "Sunday Included", "incsunday",
+                "Holiday Included", "incholiday", "Monthly CarryOver", "moncarry", "Yearly CarryOver", "yrcarry");
             return wrapper;
         }
         #endregion
@@ -327,14 +332,7 @@ namespace ASP {
             return div;
         }
         private void __BuildControl__control193(Control container) {
-            Label label = new Label();
-            label.ID = "lbl_gradepay";
-            label.DataBinding += delegate(object sender, EventArgs e) {
-                label.Text = Convert.ToString(Eval("gradepay"), CultureInfo.CurrentCulture);
-            };
-            container.Controls.Add(new LiteralControl("<center>"));
-            container.Controls.Add(label);
-            container.Controls.Add(new LiteralControl("</center>"));
+            AddFieldLabel(container, "lbl_gradepay", "gradepay");
         }
         private void __BuildControl__control195(TableItemStyle style) {
             style.HorizontalAlign = HorizontalAlign.Right;
@@ -396,21 +394,10 @@ namespace ASP {
             HtmlGenericControl div = NewPanel("divoverallgrd");
             divoverallgrd = div;
             div.Attributes["style"] = "border: 2px solid indigo; border-radius: 10px; height: 200px; margin-left: 27px; width: 703px; overflow: auto;";
-            grdoverallallow = NewGrid("grdoverallallow");
-            grdoverallallow.Columns.Add(LabelColumn("Allowance Type", "lbl_overalltype", "overalltype"));
-            grdoverallallow.Columns.Add(LabelColumn("Mode", "lbl_overallmode", "overallmode"));
-            grdoverallallow.Columns.Add(LabelColumn("Value", "lbl_overallvalue", "overallvalue"));
-            grdoverallallow.Columns.Add(LabelColumn("IncLop", "lbl_overallinclop", "overallinclop"));
-            grdoverallallow.Columns.Add(LabelColumn("FromBasic", "lbl_overallfrmbasic", "overallfrmbasic"));
-            grdoverallallow.Columns.Add(LabelColumn("FromBasic+GP", "lbl_overallfrmbasgp", "overallfrmbasgp"));
-            grdoverallallow.Columns.Add(LabelColumn("FromBasic+AGP", "lbl_overallfrmbasagp", "overallfrmbasagp"));
-            grdoverallallow.Columns.Add(LabelColumn("Is Special", "lbl_overallisspl", "overallisspl"));
-            grdoverallallow.Columns.Add(LabelColumn("Round Type", "lbl_overallround", "overallround"));
-            grdoverallallow.RowDataBound += new GridViewRowEventHandler(grdoverallallow_rowbound);
-            grdoverallallow.RowCommand += new GridViewCommandEventHandler(grdoverallallow_rowcommand);
-            div.Controls.Add(new LiteralControl("<center>"));
-            div.Controls.Add(grdoverallallow);
-            div.Controls.Add(new LiteralControl("</center>"));
+            grdoverallallow = NewEntryGrid(div, "grdoverallallow", grdoverallallow_rowbound, grdoverallallow_rowcommand,
+                "Allowance Type", "overalltype", "Mode", "overallmode", "Value", "overallvalue", "IncLop", "overallinclop",
+                "FromBasic", "overallfrmbasic", "FromBasic+GP", "overallfrmbasgp", "FromBasic+AGP", "overallfrmbasagp",
+                "Is Special", "overallisspl", "Round Type", "overallround");
             return div;
         }
         #endregion

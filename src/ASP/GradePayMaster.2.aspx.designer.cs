@@ -570,7 +570,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.TemplateField @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
             @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control393), null);
-            @__ctrl.HeaderText = "Is MPF Amount";
+            @__ctrl.HeaderText = "Is MPF";
             @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
             @__ctrl.HeaderStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
             @__ctrl.HeaderStyle.Width = new global::System.Web.UI.WebControls.Unit(string.Empty, global::System.Globalization.CultureInfo.InvariantCulture);
@@ -722,7 +722,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.TemplateField @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
             @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control401), null);
-            @__ctrl.HeaderText = "Is MPF";
+            @__ctrl.HeaderText = "Is MPF Amount";
             @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
             @__ctrl.HeaderStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
             @__ctrl.HeaderStyle.Width = new global::System.Web.UI.WebControls.Unit(string.Empty, global::System.Globalization.CultureInfo.InvariantCulture);

@@ -151,7 +151,7 @@ namespace ASP
 			global::System.Web.UI.WebControls.TemplateField @__ctrl;
 			@__ctrl = new global::System.Web.UI.WebControls.TemplateField();
 			@__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(@__BuildControl__control205), null);
-			@__ctrl.HeaderText = "Is MPF Amount";
+			@__ctrl.HeaderText = "Is MPF";
 			@__ctrl.HeaderStyle.BackColor = global::System.Drawing.Color.FromArgb(12, 166, 202);
 			@__ctrl.HeaderStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
 			@__ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit();
@@ -247,7 +247,7 @@ namespace ASP
 			global::System.Web.UI.WebControls.TemplateField @__ctrl;
 			@__ctrl = new global::System.Web.UI.WebControls.TemplateField();
 			@__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(@__BuildControl__control213), null);
-			@__ctrl.HeaderText = "Is MPF";
+			@__ctrl.HeaderText = "Is MPF Amount";
 			@__ctrl.HeaderStyle.BackColor = global::System.Drawing.Color.FromArgb(12, 166, 202);
 			@__ctrl.HeaderStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
 			@__ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit();

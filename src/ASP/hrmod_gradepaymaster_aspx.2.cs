@@ -780,7 +780,7 @@ namespace ASP {
             this.filterno = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "filterno";
-            @__ctrl.FilterMode = AjaxControlToolkit.FilterModes.InvalidChars;
+            @__ctrl.FilterMode = AjaxControlToolkit.FilterModes.ValidChars;
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers;
             @__ctrl.ValidChars = ".";
             @__ctrl.TargetControlID = "txt_val";

@@ -334,7 +334,7 @@ public partial class GradePayMaster : System.Web.UI.Page
             {
                 if (ddlgradepay.SelectedItem.ToString() != "New")
                 {
-                    string commonquery = "select * from gradepaymaster where GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and Levelname=''";
+                    string commonquery = "select * from gradepaymaster where GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and Levelname='' and collegecode='" + collegecode + "'";
                     ds.Clear();
                     ds = da.select_method(commonquery, hat, "Text");
                     if (ds.Tables[0].Rows.Count > 0)
@@ -518,12 +518,12 @@ public partial class GradePayMaster : System.Web.UI.Page
             else
             {
                 btnexitcom.Visible = true;
-                // Upsert of the common row, which is the row for this grade pay with an empty
-                // Levelname. It updates that row when it exists and inserts it otherwise. The
+                // Upsert of the common row, which is the college's row for this grade pay with an
+                // empty Levelname. It updates that row when it exists and inserts it otherwise. The
                 // check boxes are concatenated as the strings "True" or "False", and
                 // chk_common_CheckedChanged compares against that same text when it reads them
                 // back.
-                string sql = "if exists(select * from gradepaymaster where GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and Levelname='') update gradepaymaster set Basicpay='" + SqlText(txtbasiccom.Text) + "',ismpfamnt='" + SqlText(txtismpf.Text) + "',payband='" + SqlText(txtpayband.Text) + "',isampfnt='" + cbismpfamnt.Checked + "',isautogradpay='" + cbisautogp.Checked + "',ismpfper='" + SqlText(txtismpfper.Text) + "' where GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and Levelname='' else  insert into gradepaymaster(gradepay,levelname,collegecode,LevCode,staffcode,Basicpay,ismpfamnt,payband,isampfnt,isautogradpay,ismpfper) values ('" + SqlText(ddlgradepay.SelectedItem.Value) + "','','" + Session["collegecode"].ToString() + "','0','" + Session["Staff_Code"].ToString() + "','" + SqlText(txtbasiccom.Text) + "','" + SqlText(txtismpf.Text) + "','" + SqlText(txtpayband.Text) + "','" + cbismpfamnt.Checked + "','" + cbisautogp.Checked + "','" + SqlText(txtismpfper.Text) + "')  select levelname from gradepaymaster where GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "'";
+                string sql = "if exists(select * from gradepaymaster where GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and Levelname='' and collegecode='" + collegecode + "') update gradepaymaster set Basicpay='" + SqlText(txtbasiccom.Text) + "',ismpfamnt='" + SqlText(txtismpf.Text) + "',payband='" + SqlText(txtpayband.Text) + "',isampfnt='" + cbismpfamnt.Checked + "',isautogradpay='" + cbisautogp.Checked + "',ismpfper='" + SqlText(txtismpfper.Text) + "' where GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and Levelname='' and collegecode='" + collegecode + "' else  insert into gradepaymaster(gradepay,levelname,collegecode,LevCode,staffcode,Basicpay,ismpfamnt,payband,isampfnt,isautogradpay,ismpfper) values ('" + SqlText(ddlgradepay.SelectedItem.Value) + "','','" + Session["collegecode"].ToString() + "','0','" + staffcode + "','" + SqlText(txtbasiccom.Text) + "','" + SqlText(txtismpf.Text) + "','" + SqlText(txtpayband.Text) + "','" + cbismpfamnt.Checked + "','" + cbisautogp.Checked + "','" + SqlText(txtismpfper.Text) + "')  select levelname from gradepaymaster where GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "'";
                 int insert = da.sqlnonquery(sql);
                 lblalerterr.Visible = true;
                 // This test accepts any count that is zero or more, so the "already saved" text
@@ -563,8 +563,8 @@ public partial class GradePayMaster : System.Web.UI.Page
             }
             else
             {
-                string updatequery = "update gradepaymaster set Basicpay='" + SqlText(txtbasiccom.Text) + "',payband='" + SqlText(txtpayband.Text) + "',isampfnt='" + cbismpfamnt.Checked + "',ismpfamnt='" + SqlText(txtismpf.Text) + "',isautogradpay='" + cbisautogp.Checked + "',ismpfper='" + SqlText(txtismpfper.Text) + "' where GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and Levelname=''";
-                // Updates only the common row. The success text shows only when at least one row
+                string updatequery = "update gradepaymaster set Basicpay='" + SqlText(txtbasiccom.Text) + "',payband='" + SqlText(txtpayband.Text) + "',isampfnt='" + cbismpfamnt.Checked + "',ismpfamnt='" + SqlText(txtismpf.Text) + "',isautogradpay='" + cbisautogp.Checked + "',ismpfper='" + SqlText(txtismpfper.Text) + "' where GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and Levelname='' and collegecode='" + collegecode + "'";
+                // Updates only this college's common row. The success text shows only when at least one row
                 // changed.
                 int update = da.sqlnonquery(updatequery);
                 lblalerterr.Visible = true;

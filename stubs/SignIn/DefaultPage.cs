@@ -1,6 +1,6 @@
 // Stand-in for the ERP's sign-in page (/HRMOD/Default.aspx): no accounts, no passwords. It asks
 // for a college code, user code and staff code, puts them into Session (collegecode, usercode,
-// Staff_Code) and goes on to GradePayMaster.aspx.
+// Staff_Code; a user with no staff code gets none) and goes on to GradePayMaster.aspx.
 using System.Web;
 using System.Web.SessionState;
 
@@ -17,7 +17,8 @@ namespace SignIn
             {
                 context.Session["collegecode"] = request.Form["collegecode"];
                 context.Session["usercode"] = request.Form["usercode"];
-                context.Session["Staff_Code"] = request.Form["staffcode"] ?? "";
+                if (!string.IsNullOrEmpty(request.Form["staffcode"]))
+                    context.Session["Staff_Code"] = request.Form["staffcode"];
                 context.Response.Redirect("GradePayMaster.aspx", false);
                 return;
             }

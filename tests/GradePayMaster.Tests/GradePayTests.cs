@@ -121,25 +121,34 @@ namespace GradePayMaster.Tests
         [Fact]
         public void CommonDetailsAreShownSavedAndUpdated()
         {
+            Db.Exec("insert into gradepaymaster (gradepay,levelname,collegecode,LevCode,staffcode,Basicpay,payband) values ('5400','','14','0','S9','20000','9300-34800')");
             var page = IndividualTests.Popup().Tick("chk_common", true);
             Assert.Equal("15600", page.InputValue("txtbasiccom"));
             Assert.Equal("780", page.InputValue("txtismpf"));
+            Assert.Equal(new[] { "Grade Pay", "Basic Pay", "Pay Band", "Is MPF", "Is MPF %", "Is MPF Amount", "Is AutoGP" }, page.Table("grdcom")[0]);
             Assert.Equal(new[] { "5400", "15600", "9300-34800", "True", "5", "780", "False" }, page.Table("grdcom")[1]);
 
             page.Click("btnupdatecom", "txtbasiccom", "");
             Assert.Equal("Give the proper data in Common Grade Pay!", page.Text("lblerrco"));
             page.Click("btnupdatecom", "txtbasiccom", "16000");
             Assert.Equal("Common Details Updated Sucessfully!", page.Text("lblalerterr"));
-            Assert.Equal("16000", Scalar("select Basicpay from gradepaymaster where gradepay='5400' and levelname=''"));
+            Assert.Equal("16000", Scalar("select Basicpay from gradepaymaster where gradepay='5400' and levelname='' and collegecode='13'"));
+            Assert.Equal("20000", Scalar("select Basicpay from gradepaymaster where collegecode='14'"));
             page.Click("btnerrclose");
             Assert.Null(page.Element("alertpopwindow"));
 
-            Db.Exec("delete from gradepaymaster where levelname=''");
+            Db.Exec("delete from gradepaymaster where levelname='' and collegecode='13'");
             page.Tick("chk_common", false).Tick("chk_common", true);
             Assert.NotNull(page.Element("btnsavecom"));
             page.Click("btnsavecom", "txtbasiccom", "9000", "txtpayband", "5200-20200");
             Assert.Equal("9000", Scalar("select Basicpay from gradepaymaster where gradepay='5400' and levelname='' and collegecode='13'"));
-            Assert.Equal("5200-20200", Scalar("select payband from gradepaymaster where gradepay='5400' and levelname=''"));
+            Assert.Equal("5200-20200", Scalar("select payband from gradepaymaster where gradepay='5400' and levelname='' and collegecode='13'"));
+            Assert.Equal("20000", Scalar("select Basicpay from gradepaymaster where collegecode='14'"));
+
+            // Signed in without a staff code.
+            Db.Exec("delete from gradepaymaster where levelname='' and collegecode='13'");
+            IndividualTests.Popup("").Tick("chk_common", true).Click("btnsavecom", "txtbasiccom", "9100", "txtpayband", "5200-20200");
+            Assert.Equal("9100", Scalar("select Basicpay from gradepaymaster where gradepay='5400' and levelname='' and collegecode='13'"));
         }
 
         [Fact]

@@ -111,12 +111,12 @@ namespace GradePayMaster.Tests
         public Dictionary<string, string> Fields { get; private set; }
         public HttpResponseMessage Response { get; private set; }
 
-        public static Browser SignedIn(string college = "13")
+        public static Browser SignedIn(string college = "13", string staff = "S1")
         {
             var browser = new Browser();
             browser.Send(new HttpRequestMessage(HttpMethod.Post, Base + "Default.aspx")
             {
-                Content = new FormUrlEncodedContent(new Dictionary<string, string> { { "collegecode", college }, { "usercode", "1" }, { "staffcode", "S1" } })
+                Content = new FormUrlEncodedContent(new Dictionary<string, string> { { "collegecode", college }, { "usercode", "1" }, { "staffcode", staff } })
             });
             return browser;
         }

@@ -9,10 +9,10 @@ namespace GradePayMaster.Tests
     {
         public IndividualTests() { Db.Reset(); }
 
-        /// <summary>Signed in, S1 ticked in the sheet, the popup open on Individual.</summary>
-        public static Browser Popup()
+        /// <summary>Signed in (staff code S1 by default), S1 ticked in the sheet, the popup open on Individual.</summary>
+        public static Browser Popup(string staff = "S1")
         {
-            var page = Browser.SignedIn().Get("GradePayMaster.aspx").Click("btn_go");
+            var page = Browser.SignedIn("13", staff).Get("GradePayMaster.aspx").Click("btn_go");
             return page.Click("btn_gp", page.Name("FpSpread") + "$1_1", "on");
         }
 

@@ -564,8 +564,8 @@ public partial class GradePayMaster : System.Web.UI.Page
             else
             {
                 string updatequery = "update gradepaymaster set Basicpay='" + SqlText(txtbasiccom.Text) + "',payband='" + SqlText(txtpayband.Text) + "',isampfnt='" + cbismpfamnt.Checked + "',ismpfamnt='" + SqlText(txtismpf.Text) + "',isautogradpay='" + cbisautogp.Checked + "',ismpfper='" + SqlText(txtismpfper.Text) + "' where GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and Levelname='' and collegecode='" + collegecode + "'";
-                // Updates only this college's common row. The success text shows only when at least one row
-                // changed.
+                // Updates only this college's common row. The success text shows only when at least
+                // one row changed.
                 int update = da.sqlnonquery(updatequery);
                 lblalerterr.Visible = true;
                 if (update > 0)

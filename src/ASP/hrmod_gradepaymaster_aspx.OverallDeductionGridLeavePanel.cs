@@ -188,7 +188,7 @@ public partial class hrmod_gradepaymaster_aspx : global::GradePayMaster, System.
     /// are the "From Basic+Arrear+SA", "From Allow" and "From NetAmount" columns, so moving a line
     /// here moves its column on screen.
     /// </summary>
-    private void BatchPay(System.Web.UI.WebControls.DataControlFieldCollection __ctrl)
+    private void __BuildControl__control277(System.Web.UI.WebControls.DataControlFieldCollection __ctrl)
     {
         System.Web.UI.WebControls.TemplateField _control278 = BuildOverdedTypeColumn();
         __ctrl.Add(_control278);
@@ -230,9 +230,10 @@ public partial class hrmod_gradepaymaster_aspx : global::GradePayMaster, System.
 
     /// <summary>
     /// The field is assigned before the grid is configured, so page code can reach the grid through
-    /// grdoverded. AutoGenerateColumns is off, so only the columns built in BatchPay appear.
+    /// grdoverded. AutoGenerateColumns is off, so only the columns built in
+    /// __BuildControl__control277 appear.
     /// </summary>
-    private System.Web.UI.WebControls.GridView PaySlokBatch()
+    private System.Web.UI.WebControls.GridView __BuildControlgrdoverded()
     {
         System.Web.UI.WebControls.GridView _control;
         _control = new System.Web.UI.WebControls.GridView();
@@ -245,7 +246,7 @@ public partial class hrmod_gradepaymaster_aspx : global::GradePayMaster, System.
         // hidden too, so both must be shown before the grid appears.
         _control.Visible = false;
         _control.GridLines = System.Web.UI.WebControls.GridLines.Both;
-        this.BatchPay(_control.Columns);
+        this.__BuildControl__control277(_control.Columns);
         // These row handlers run for every bound row and for every command raised from a row. The
         // method names must match members of the page class.
         _control.RowDataBound += new System.Web.UI.WebControls.GridViewRowEventHandler(this.grdoverded_rowbound);
@@ -272,7 +273,7 @@ public partial class hrmod_gradepaymaster_aspx : global::GradePayMaster, System.
                             <div style=""height: 200px; overflow: auto;"">
                                 <center>
                                     "));
-        System.Web.UI.WebControls.GridView _control340 = this.PaySlokBatch();
+        System.Web.UI.WebControls.GridView _control340 = this.__BuildControlgrdoverded();
         _parser.AddParsedSubObject(_control340);
         _parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
                                 </center>
@@ -284,7 +285,7 @@ public partial class hrmod_gradepaymaster_aspx : global::GradePayMaster, System.
     /// <summary>
     /// Heading label for the leave panel. It starts empty and is filled in at run time.
     /// </summary>
-    private System.Web.UI.WebControls.Label PayApplyLbl()
+    private System.Web.UI.WebControls.Label __BuildControllbloverlev()
     {
         System.Web.UI.WebControls.Label _control;
         _control = new System.Web.UI.WebControls.Label();
@@ -297,7 +298,7 @@ public partial class hrmod_gradepaymaster_aspx : global::GradePayMaster, System.
         return _control;
     }
 
-    private System.Web.UI.WebControls.Label FinYearTxt()
+    private System.Web.UI.WebControls.Label __BuildControllbloveryrlev()
     {
         System.Web.UI.WebControls.Label _control;
         _control = new System.Web.UI.WebControls.Label();
@@ -313,7 +314,7 @@ public partial class hrmod_gradepaymaster_aspx : global::GradePayMaster, System.
     /// <summary>
     /// Yearly leave entry. MaxLength 3 caps the typed value at 999.
     /// </summary>
-    private System.Web.UI.WebControls.TextBox FinYringTxt()
+    private System.Web.UI.WebControls.TextBox __BuildControltxtoveryrlev()
     {
         System.Web.UI.WebControls.TextBox _control;
         _control = new System.Web.UI.WebControls.TextBox();
@@ -334,7 +335,7 @@ public partial class hrmod_gradepaymaster_aspx : global::GradePayMaster, System.
     /// Restricts the yearly box to digits in the browser. TargetControlID must match the text box
     /// ID string exactly, so renaming the box without updating this value breaks the filter.
     /// </summary>
-    private AjaxControlToolkit.FilteredTextBoxExtender FinTextBoxExtender()
+    private AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender8()
     {
         AjaxControlToolkit.FilteredTextBoxExtender _control;
         _control = new AjaxControlToolkit.FilteredTextBoxExtender();
@@ -348,7 +349,7 @@ public partial class hrmod_gradepaymaster_aspx : global::GradePayMaster, System.
         return _control;
     }
 
-    private System.Web.UI.WebControls.Label FintMonthLbl()
+    private System.Web.UI.WebControls.Label __BuildControllblovermonlev()
     {
         System.Web.UI.WebControls.Label _control;
         _control = new System.Web.UI.WebControls.Label();
@@ -365,7 +366,7 @@ public partial class hrmod_gradepaymaster_aspx : global::GradePayMaster, System.
     /// Monthly leave entry. It shares the same client check as the yearly box, so both values are
     /// checked together.
     /// </summary>
-    private System.Web.UI.WebControls.TextBox FintMonthTxt()
+    private System.Web.UI.WebControls.TextBox __BuildControltxtovermonlev()
     {
         System.Web.UI.WebControls.TextBox _control;
         _control = new System.Web.UI.WebControls.TextBox();
@@ -385,7 +386,7 @@ public partial class hrmod_gradepaymaster_aspx : global::GradePayMaster, System.
     /// <summary>
     /// Digit filter for the monthly box. It is tied to the box by its ID string.
     /// </summary>
-    private AjaxControlToolkit.FilteredTextBoxExtender FilterOverMonth()
+    private AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender9()
     {
         AjaxControlToolkit.FilteredTextBoxExtender _control;
         _control = new AjaxControlToolkit.FilteredTextBoxExtender();
@@ -402,7 +403,7 @@ public partial class hrmod_gradepaymaster_aspx : global::GradePayMaster, System.
     /// Sunday inclusion is the only option that starts checked. The holiday and carry-over options
     /// start unchecked.
     /// </summary>
-    private System.Web.UI.WebControls.CheckBox FinAlSunInc()
+    private System.Web.UI.WebControls.CheckBox __BuildControlcboversuninc()
     {
         System.Web.UI.WebControls.CheckBox _control;
         _control = new System.Web.UI.WebControls.CheckBox();
@@ -417,7 +418,7 @@ public partial class hrmod_gradepaymaster_aspx : global::GradePayMaster, System.
         return _control;
     }
 
-    private System.Web.UI.WebControls.CheckBox FinALHolwDays()
+    private System.Web.UI.WebControls.CheckBox __BuildControlcboverholinc()
     {
         System.Web.UI.WebControls.CheckBox _control;
         _control = new System.Web.UI.WebControls.CheckBox();
@@ -430,7 +431,7 @@ public partial class hrmod_gradepaymaster_aspx : global::GradePayMaster, System.
         return _control;
     }
 
-    private System.Web.UI.WebControls.CheckBox FinalMonthCarryOver()
+    private System.Web.UI.WebControls.CheckBox __BuildControlcbovermonco()
     {
         System.Web.UI.WebControls.CheckBox _control;
         _control = new System.Web.UI.WebControls.CheckBox();
@@ -443,7 +444,7 @@ public partial class hrmod_gradepaymaster_aspx : global::GradePayMaster, System.
         return _control;
     }
 
-    private System.Web.UI.WebControls.CheckBox FinalyearCarryOver()
+    private System.Web.UI.WebControls.CheckBox __BuildControlcboveryrco()
     {
         System.Web.UI.WebControls.CheckBox _control;
         _control = new System.Web.UI.WebControls.CheckBox();
@@ -460,7 +461,7 @@ public partial class hrmod_gradepaymaster_aspx : global::GradePayMaster, System.
     /// Red message label. It is hidden at start and empty until set, so it takes no space until
     /// shown.
     /// </summary>
-    private System.Web.UI.WebControls.Label FLastDay()
+    private System.Web.UI.WebControls.Label __BuildControllbloverleverr()
     {
         System.Web.UI.WebControls.Label _control;
         _control = new System.Web.UI.WebControls.Label();
@@ -478,7 +479,7 @@ public partial class hrmod_gradepaymaster_aspx : global::GradePayMaster, System.
     /// Save is visible from the start, while Update and Delete are not. On first display the panel
     /// offers only Save and Exit.
     /// </summary>
-    private System.Web.UI.WebControls.Button Saveclick()
+    private System.Web.UI.WebControls.Button __BuildControlbtnltypeoversave()
     {
         System.Web.UI.WebControls.Button _control;
         _control = new System.Web.UI.WebControls.Button();
@@ -498,7 +499,7 @@ public partial class hrmod_gradepaymaster_aspx : global::GradePayMaster, System.
     /// <summary>
     /// Hidden at start, so Update cannot be clicked until the page makes it visible.
     /// </summary>
-    private System.Web.UI.WebControls.Button UpdateClick()
+    private System.Web.UI.WebControls.Button __BuildControlbtnltypeoverupdate()
     {
         System.Web.UI.WebControls.Button _control;
         _control = new System.Web.UI.WebControls.Button();
@@ -518,7 +519,7 @@ public partial class hrmod_gradepaymaster_aspx : global::GradePayMaster, System.
     /// <summary>
     /// Hidden at start, like Update.
     /// </summary>
-    private System.Web.UI.WebControls.Button DeleteClick()
+    private System.Web.UI.WebControls.Button __BuildControlbtnltypeoverdel()
     {
         System.Web.UI.WebControls.Button _control;
         _control = new System.Web.UI.WebControls.Button();
@@ -538,7 +539,7 @@ public partial class hrmod_gradepaymaster_aspx : global::GradePayMaster, System.
     /// <summary>
     /// Exit is always built visible in this panel.
     /// </summary>
-    private System.Web.UI.WebControls.Button ExitClick()
+    private System.Web.UI.WebControls.Button __BuildControlbtnltypeoverexit()
     {
         System.Web.UI.WebControls.Button _control;
         _control = new System.Web.UI.WebControls.Button();
@@ -575,35 +576,35 @@ public partial class hrmod_gradepaymaster_aspx : global::GradePayMaster, System.
                             <br />
                             <center>
                                 "));
-        System.Web.UI.WebControls.Label _control343 = this.PayApplyLbl();
+        System.Web.UI.WebControls.Label _control343 = this.__BuildControllbloverlev();
         _parser.AddParsedSubObject(_control343);
         _parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
                             </center>
                             <br />
                             "));
-        System.Web.UI.WebControls.Label _control344 = this.FinYearTxt();
+        System.Web.UI.WebControls.Label _control344 = this.__BuildControllbloveryrlev();
         _parser.AddParsedSubObject(_control344);
         _parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
                             "));
-        System.Web.UI.WebControls.TextBox _control345 = this.FinYringTxt();
+        System.Web.UI.WebControls.TextBox _control345 = this.__BuildControltxtoveryrlev();
         _parser.AddParsedSubObject(_control345);
         _parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
                             "));
         // Each filter extender is added right after its text box. The target must already exist in
         // the same naming container for its ID to be found.
-        AjaxControlToolkit.FilteredTextBoxExtender _control346 = this.FinTextBoxExtender();
+        AjaxControlToolkit.FilteredTextBoxExtender _control346 = this.__BuildControlFilteredTextBoxExtender8();
         _parser.AddParsedSubObject(_control346);
         _parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
                             "));
-        System.Web.UI.WebControls.Label _control347 = this.FintMonthLbl();
+        System.Web.UI.WebControls.Label _control347 = this.__BuildControllblovermonlev();
         _parser.AddParsedSubObject(_control347);
         _parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
                             "));
-        System.Web.UI.WebControls.TextBox _control348 = this.FintMonthTxt();
+        System.Web.UI.WebControls.TextBox _control348 = this.__BuildControltxtovermonlev();
         _parser.AddParsedSubObject(_control348);
         _parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
                             "));
-        AjaxControlToolkit.FilteredTextBoxExtender _control349 = this.FilterOverMonth();
+        AjaxControlToolkit.FilteredTextBoxExtender _control349 = this.__BuildControlFilteredTextBoxExtender9();
         _parser.AddParsedSubObject(_control349);
         // The four options sit in a two by two table. Row one holds Sunday and holiday; row two
         // holds monthly and yearly carry-over.
@@ -613,13 +614,13 @@ public partial class hrmod_gradepaymaster_aspx : global::GradePayMaster, System.
                                 <tr>
                                     <td>
                                         "));
-        System.Web.UI.WebControls.CheckBox _control350 = this.FinAlSunInc();
+        System.Web.UI.WebControls.CheckBox _control350 = this.__BuildControlcboversuninc();
         _parser.AddParsedSubObject(_control350);
         _parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
                                     </td>
                                     <td>
                                         "));
-        System.Web.UI.WebControls.CheckBox _control351 = this.FinALHolwDays();
+        System.Web.UI.WebControls.CheckBox _control351 = this.__BuildControlcboverholinc();
         _parser.AddParsedSubObject(_control351);
         _parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
                                     </td>
@@ -627,13 +628,13 @@ public partial class hrmod_gradepaymaster_aspx : global::GradePayMaster, System.
                                 <tr>
                                     <td>
                                         "));
-        System.Web.UI.WebControls.CheckBox _control352 = this.FinalMonthCarryOver();
+        System.Web.UI.WebControls.CheckBox _control352 = this.__BuildControlcbovermonco();
         _parser.AddParsedSubObject(_control352);
         _parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
                                     </td>
                                     <td>
                                         "));
-        System.Web.UI.WebControls.CheckBox _control353 = this.FinalyearCarryOver();
+        System.Web.UI.WebControls.CheckBox _control353 = this.__BuildControlcboveryrco();
         _parser.AddParsedSubObject(_control353);
         _parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
                                     </td>
@@ -642,7 +643,7 @@ public partial class hrmod_gradepaymaster_aspx : global::GradePayMaster, System.
                             <br />
                             <center>
                                 "));
-        System.Web.UI.WebControls.Label _control354 = this.FLastDay();
+        System.Web.UI.WebControls.Label _control354 = this.__BuildControllbloverleverr();
         _parser.AddParsedSubObject(_control354);
         _parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
                             </center>
@@ -650,19 +651,19 @@ public partial class hrmod_gradepaymaster_aspx : global::GradePayMaster, System.
                             <center>
                                 "));
         // Buttons render side by side in this order: Save, Update, Delete, Exit.
-        System.Web.UI.WebControls.Button _control355 = this.Saveclick();
+        System.Web.UI.WebControls.Button _control355 = this.__BuildControlbtnltypeoversave();
         _parser.AddParsedSubObject(_control355);
         _parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
                                 "));
-        System.Web.UI.WebControls.Button _control356 = this.UpdateClick();
+        System.Web.UI.WebControls.Button _control356 = this.__BuildControlbtnltypeoverupdate();
         _parser.AddParsedSubObject(_control356);
         _parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
                                 "));
-        System.Web.UI.WebControls.Button _control357 = this.DeleteClick();
+        System.Web.UI.WebControls.Button _control357 = this.__BuildControlbtnltypeoverdel();
         _parser.AddParsedSubObject(_control357);
         _parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
                                 "));
-        System.Web.UI.WebControls.Button _control358 = this.ExitClick();
+        System.Web.UI.WebControls.Button _control358 = this.__BuildControlbtnltypeoverexit();
         _parser.AddParsedSubObject(_control358);
         _parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
                             </center>
@@ -671,7 +672,7 @@ public partial class hrmod_gradepaymaster_aspx : global::GradePayMaster, System.
         return _control;
     }
 
-    private System.Web.UI.WebControls.Label FLeaveTypeLbl()
+    private System.Web.UI.WebControls.Label __BuildControl__control353()
     {
         System.Web.UI.WebControls.Label _control;
         _control = new System.Web.UI.WebControls.Label();
@@ -696,13 +697,13 @@ public partial class hrmod_gradepaymaster_aspx : global::GradePayMaster, System.
     private void __BuildControl__control352(System.Web.UI.Control __ctrl)
     {
         // The literal markup around the label renders in the order it is added.
-        System.Web.UI.IParserAccessor cctrl1 = ((System.Web.UI.IParserAccessor)(__ctrl));
-        cctrl1.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+        System.Web.UI.IParserAccessor _parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+        _parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
                                                     <center>
                                                         "));
-        System.Web.UI.WebControls.Label _control = this.FLeaveTypeLbl();
-        cctrl1.AddParsedSubObject(_control);
-        cctrl1.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+        System.Web.UI.WebControls.Label _control = this.__BuildControl__control353();
+        _parser.AddParsedSubObject(_control);
+        _parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
                                                     </center>
                                                 "));
     }

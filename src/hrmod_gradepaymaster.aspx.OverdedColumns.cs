@@ -38,57 +38,57 @@ public partial class GradePayMaster : System.Web.UI.Page
     /// </summary>
     protected TemplateField BuildRoundTypeField()
     {
-        return CreateDeductionField("Round Type", new TemplateLables());
+        return CreateDeductionField("Round Type", new RoundTypeTemplate());
     }
     protected TemplateField BuildFromGrossField()
     {
-        return CreateDeductionField("From Gross", new TemplateLables1());
+        return CreateDeductionField("From Gross", new FromGrossTemplate());
     }
     protected TemplateField BuildFromBasicDaField()
     {
-        return CreateDeductionField("FromBasicDA", new TemplateLables2());
+        return CreateDeductionField("FromBasicDA", new FromBasicDaTemplate());
     }
     protected TemplateField BuildIncLopField()
     {
-        return CreateDeductionField("IncLop", new TemplateLables3());
+        return CreateDeductionField("IncLop", new IncLopTemplate());
     }
     protected TemplateField BuildFromBasicGpDaField()
     {
-        return CreateDeductionField("FromBasic+GP+DA", new TemplateLables4());
+        return CreateDeductionField("FromBasic+GP+DA", new FromBasicGpDaTemplate());
     }
     protected TemplateField BuildFromBasicField()
     {
-        return CreateDeductionField("From Basic", new TemplateLables5());
+        return CreateDeductionField("From Basic", new FromBasicTemplate());
     }
     protected TemplateField BuildFromBasicDpField()
     {
-        return CreateDeductionField("From Basic+DP", new TemplateLables6());
+        return CreateDeductionField("From Basic+DP", new FromBasicDpTemplate());
     }
     protected TemplateField BuildFromPettyField()
     {
-        return CreateDeductionField("From Petty", new TemplateLables7());
+        return CreateDeductionField("From Petty", new FromPettyTemplate());
     }
     protected TemplateField BuildFromBasicArrearField()
     {
-        return CreateDeductionField("From Basic+Arrear", new TemplateLables8());
+        return CreateDeductionField("From Basic+Arrear", new FromBasicArrearTemplate());
     }
     protected TemplateField BuildIsMaxCalField()
     {
-        return CreateDeductionField("Is Max Cal", new TemplateLables9());
+        return CreateDeductionField("Is Max Cal", new IsMaxCalTemplate());
     }
     protected TemplateField BuildMaxAmtField()
     {
-        return CreateDeductionField("Max Amt", new TemplateLables10());
+        return CreateDeductionField("Max Amt", new MaxAmtTemplate());
     }
     protected TemplateField BuildDedAmtField()
     {
-        return CreateDeductionField("Ded Amt", new TemplateLables11());
+        return CreateDeductionField("Ded Amt", new DedAmtTemplate());
     }
     /// <summary>
     /// Each row that displays the column calls InstantiateIn once. The same fixed label ID repeats
     /// in every row, so it stays unique only if the row acts as a naming container.
     /// </summary>
-    public class TemplateLables : ITemplate
+    public class RoundTypeTemplate : ITemplate
     {
         public void InstantiateIn(Control container)
         {
@@ -98,7 +98,7 @@ public partial class GradePayMaster : System.Web.UI.Page
             lbl.ID = "lbl_overrounddedroundtype";
             // The handler only runs when the row is data-bound. Adding the label alone leaves its
             // text empty until DataBind is called on the row or the grid.
-            lbl.DataBinding += new EventHandler(lbl_DataBinding_overdedroundedtype);
+            lbl.DataBinding += new EventHandler(lbl_DataBinding_overdedround);
             // These literals put the label inside a <center> element. Their whitespace is emitted
             // as-is into the HTML and has no effect on the layout.
             container.Controls.Add(new LiteralControl("\r\n                                                    <center>\r\n                                                        "));
@@ -111,7 +111,7 @@ public partial class GradePayMaster : System.Web.UI.Page
         /// InvalidCastException. This means the template only works inside a data-bound row, not as
         /// a standalone control.
         /// </summary>
-        private void lbl_DataBinding_overdedroundedtype(object sender, EventArgs e)
+        private void lbl_DataBinding_overdedround(object sender, EventArgs e)
         {
             Label lbl = (Label)sender;
             IDataItemContainer container = (IDataItemContainer)lbl.BindingContainer;
@@ -121,7 +121,7 @@ public partial class GradePayMaster : System.Web.UI.Page
         }
 
     }
-    public class TemplateLables1 : ITemplate
+    public class FromGrossTemplate : ITemplate
     {
 
         public void InstantiateIn(Control container)
@@ -147,7 +147,7 @@ public partial class GradePayMaster : System.Web.UI.Page
         }
 
     }
-    public class TemplateLables2 : ITemplate
+    public class FromBasicDaTemplate : ITemplate
     {
         public void InstantiateIn(Control container)
         {
@@ -168,7 +168,7 @@ public partial class GradePayMaster : System.Web.UI.Page
             lbl.Text = Convert.ToString(DataBinder.Eval(container.DataItem, "overdedfrmbasicda"), System.Globalization.CultureInfo.CurrentCulture);
         }
     }
-    public class TemplateLables3 : ITemplate
+    public class IncLopTemplate : ITemplate
     {
         public void InstantiateIn(Control container)
         {
@@ -176,7 +176,7 @@ public partial class GradePayMaster : System.Web.UI.Page
             // This label ID does not match the field it shows. Searches by ID and by field name
             // have to use the two different strings.
             lbl.ID = "lbl_overdedfrmlop";
-            lbl.DataBinding += new EventHandler(lbl_DataBinding_overdedfrmlop);
+            lbl.DataBinding += new EventHandler(lbl_DataBinding_overdedinclop);
 
             container.Controls.Add(new LiteralControl("\r\n                                                    <center>\r\n                                                        "));
             container.Controls.Add(lbl);
@@ -184,16 +184,16 @@ public partial class GradePayMaster : System.Web.UI.Page
 
 
         }
-        private void lbl_DataBinding_overdedfrmlop(object sender, EventArgs e)
+        private void lbl_DataBinding_overdedinclop(object sender, EventArgs e)
         {
             Label lbl = (Label)sender;
             IDataItemContainer container = (IDataItemContainer)lbl.BindingContainer;
             // The Inc LOP column reads "overdedinclop". Only this string ties the column to its
-            // data, since the label ID and handler name both say "frmlop".
+            // data, since the label ID says "frmlop".
             lbl.Text = Convert.ToString(DataBinder.Eval(container.DataItem, "overdedinclop"), System.Globalization.CultureInfo.CurrentCulture);
         }
     }
-    public class TemplateLables4 : ITemplate
+    public class FromBasicGpDaTemplate : ITemplate
     {
         public void InstantiateIn(Control container)
         {
@@ -217,7 +217,7 @@ public partial class GradePayMaster : System.Web.UI.Page
             lbl.Text = Convert.ToString(DataBinder.Eval(container.DataItem, "overdedfrmbasgpda"), System.Globalization.CultureInfo.CurrentCulture);
         }
     }
-    public class TemplateLables5 : ITemplate
+    public class FromBasicTemplate : ITemplate
     {
         public void InstantiateIn(Control container)
         {
@@ -241,7 +241,7 @@ public partial class GradePayMaster : System.Web.UI.Page
             lbl.Text = Convert.ToString(DataBinder.Eval(container.DataItem, "overdedfrmbas"), System.Globalization.CultureInfo.CurrentCulture);
         }
     }
-    public class TemplateLables6 : ITemplate
+    public class FromBasicDpTemplate : ITemplate
     {
         public void InstantiateIn(Control container)
         {
@@ -262,7 +262,7 @@ public partial class GradePayMaster : System.Web.UI.Page
             lbl.Text = Convert.ToString(DataBinder.Eval(container.DataItem, "overdedfrmbasdp"), System.Globalization.CultureInfo.CurrentCulture);
         }
     }
-    public class TemplateLables7 : ITemplate
+    public class FromPettyTemplate : ITemplate
     {
         public void InstantiateIn(Control container)
         {
@@ -283,7 +283,7 @@ public partial class GradePayMaster : System.Web.UI.Page
             lbl.Text = Convert.ToString(DataBinder.Eval(container.DataItem, "overdedfrmpetty"), System.Globalization.CultureInfo.CurrentCulture);
         }
     }
-    public class TemplateLables8 : ITemplate
+    public class FromBasicArrearTemplate : ITemplate
     {
         public void InstantiateIn(Control container)
         {
@@ -304,7 +304,7 @@ public partial class GradePayMaster : System.Web.UI.Page
             lbl.Text = Convert.ToString(DataBinder.Eval(container.DataItem, "overdedfrmbasarr"), System.Globalization.CultureInfo.CurrentCulture);
         }
     }
-    public class TemplateLables9 : ITemplate
+    public class IsMaxCalTemplate : ITemplate
     {
         public void InstantiateIn(Control container)
         {
@@ -327,7 +327,7 @@ public partial class GradePayMaster : System.Web.UI.Page
             lbl.Text = Convert.ToString(DataBinder.Eval(container.DataItem, "overdedismaxcal"), System.Globalization.CultureInfo.CurrentCulture);
         }
     }
-    public class TemplateLables10 : ITemplate
+    public class MaxAmtTemplate : ITemplate
     {
         public void InstantiateIn(Control container)
         {
@@ -335,7 +335,7 @@ public partial class GradePayMaster : System.Web.UI.Page
             // The label ID says "maxamt" but the field below is spelled "overdedmaxamnt". Only the
             // field name has to match the data source.
             lbl.ID = "lbl_overdedmaxamt";
-            lbl.DataBinding += new EventHandler(lbl_DataBinding_overdedmaxamt);
+            lbl.DataBinding += new EventHandler(lbl_DataBinding_overdedmaxamnt);
 
             container.Controls.Add(new LiteralControl("\r\n                                                    <center>\r\n                                                        "));
             container.Controls.Add(lbl);
@@ -343,7 +343,7 @@ public partial class GradePayMaster : System.Web.UI.Page
 
 
         }
-        private void lbl_DataBinding_overdedmaxamt(object sender, EventArgs e)
+        private void lbl_DataBinding_overdedmaxamnt(object sender, EventArgs e)
         {
             Label lbl = (Label)sender;
             IDataItemContainer container = (IDataItemContainer)lbl.BindingContainer;
@@ -353,7 +353,7 @@ public partial class GradePayMaster : System.Web.UI.Page
             lbl.Text = Convert.ToString(DataBinder.Eval(container.DataItem, "overdedmaxamnt"), System.Globalization.CultureInfo.CurrentCulture);
         }
     }
-    public class TemplateLables11 : ITemplate
+    public class DedAmtTemplate : ITemplate
     {
         public void InstantiateIn(Control container)
         {

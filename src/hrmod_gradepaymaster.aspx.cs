@@ -110,7 +110,7 @@ public partial class GradePayMaster : System.Web.UI.Page
         delcheck = 0;
         if (ddlstr.Items.Count > 0)
         {
-            strStaffCategory = ddlstr.SelectedValue.ToString();
+            strStaffCategory = ddlstr.SelectedValue;
             ds.Clear();
             // The category is quoted through SqlText because it comes from the dropdown's posted
             // value.
@@ -180,9 +180,9 @@ public partial class GradePayMaster : System.Web.UI.Page
                     grdlev.DataSource = ds;
                     grdlev.DataBind();
 
-                    DataTable dtleave = ds.Tables[0].Copy();
+                    DataTable dtlevel = ds.Tables[0].Copy();
                     
-                    if (dtleave.Rows.Count > 0)
+                    if (dtlevel.Rows.Count > 0)
                     {
                         divcommon.Visible = false;
                         divgrdlev.Visible = true;
@@ -190,28 +190,26 @@ public partial class GradePayMaster : System.Web.UI.Page
 
                 for (int jj = 0; jj < grdlev.Rows.Count; jj++)
                 {
-                    foreach (DataRow dr in new[] { dtleave.Rows[jj] })
-                    {
+                    DataRow dr = dtlevel.Rows[jj];
                      
 
-                        DropDownList ddllev = ((DropDownList)((GridView)(this.grdlev)).Rows[jj].FindControl("ddlgd"));
-                        TextBox txt = (TextBox)grdlev.Rows[jj].FindControl("txtamt");
-                        // Each grid row takes the level of its own data row.
-                        for (int j = 0; j < ddllev.Items.Count; j++)
-                        {
-                            string scode=Convert.ToString(dr["LevelName"]);
-                            ddllev.SelectedIndex = ddllev.Items.IndexOf(ddllev.Items.FindByText(scode));
-                            lblgrd.Visible = true;
-                        }                        
-                        string amt1 = dr["gradepay"].ToString();
-                        if (amt1 != "")
-                        {
-                            txt.Text = amt1;
-                        }
-                        else
-                        {
-                            txt.Text = "";
-                        }
+                    DropDownList ddllev = (DropDownList)grdlev.Rows[jj].FindControl("ddlgd");
+                    TextBox txt = (TextBox)grdlev.Rows[jj].FindControl("txtamt");
+                    // Each grid row takes the level of its own data row.
+                    for (int j = 0; j < ddllev.Items.Count; j++)
+                    {
+                        string scode=Convert.ToString(dr["LevelName"]);
+                        ddllev.SelectedIndex = ddllev.Items.IndexOf(ddllev.Items.FindByText(scode));
+                        lblgrd.Visible = true;
+                    }                        
+                    string amt1 = dr["gradepay"].ToString();
+                    if (amt1 != "")
+                    {
+                        txt.Text = amt1;
+                    }
+                    else
+                    {
+                        txt.Text = "";
                     }
                 }
 
@@ -268,28 +266,26 @@ public partial class GradePayMaster : System.Web.UI.Page
                 grdlev.DataSource = ds1;
                 grdlev.DataBind();
 
-                DataTable dtleave = ds1.Tables[0].Copy();
+                DataTable dtlevel = ds1.Tables[0].Copy();
 
-        if (dtleave.Rows.Count > 0)
+        if (dtlevel.Rows.Count > 0)
         {
             divcommon.Visible = false;
             divgrdlev.Visible = true;
-            #region leavegrid
+            #region levelgrid
             for (int jj = 0; jj < grdlev.Rows.Count; jj++)
             {
-                foreach (DataRow dr in new[] { dtleave.Rows[jj] })
-                {                   
+                DataRow dr = dtlevel.Rows[jj];
 
-                    DropDownList ddllev = ((DropDownList)((GridView)(this.grdlev)).Rows[jj].FindControl("ddlgd"));
-                    TextBox txt = (TextBox)grdlev.Rows[jj].FindControl("txtamt");
-                    for (int j = 0; j < ddllev.Items.Count; j++)
-                    {
-                        string scode=Convert.ToString(dr["levelname"]);
-                        ddllev.SelectedIndex = ddllev.Items.IndexOf(ddllev.Items.FindByText(scode));
-                        lblgrd.Visible = true;
-                    }
-                    txt.Text = dr["gradepay"].ToString();
+                DropDownList ddllev = (DropDownList)grdlev.Rows[jj].FindControl("ddlgd");
+                TextBox txt = (TextBox)grdlev.Rows[jj].FindControl("txtamt");
+                for (int j = 0; j < ddllev.Items.Count; j++)
+                {
+                    string scode=Convert.ToString(dr["levelname"]);
+                    ddllev.SelectedIndex = ddllev.Items.IndexOf(ddllev.Items.FindByText(scode));
+                    lblgrd.Visible = true;
                 }
+                txt.Text = dr["gradepay"].ToString();
             }
             #endregion
         }
@@ -344,7 +340,7 @@ public partial class GradePayMaster : System.Web.UI.Page
                         value = Convert.ToString(ds.Tables[0].Rows[0]["Basicpay"]);
                         if (value != "")
                         {
-                            txtbasiccom.Text = value.ToString();
+                            txtbasiccom.Text = value;
                         }
                         else
                         {
@@ -354,7 +350,7 @@ public partial class GradePayMaster : System.Web.UI.Page
                         value = Convert.ToString(ds.Tables[0].Rows[0]["ismpfamnt"]);
                         if (value != "")
                         {
-                            txtismpf.Text = value.ToString();
+                            txtismpf.Text = value;
                         }
                         else
                         {
@@ -363,7 +359,7 @@ public partial class GradePayMaster : System.Web.UI.Page
                         value = Convert.ToString(ds.Tables[0].Rows[0]["payband"]);
                         if (value != "")
                         {
-                            txtpayband.Text = value.ToString();
+                            txtpayband.Text = value;
                         }
                         else
                         {
@@ -390,7 +386,7 @@ public partial class GradePayMaster : System.Web.UI.Page
                         value = Convert.ToString(ds.Tables[0].Rows[0]["ismpfper"]);
                         if (value != "")
                         {
-                            txtismpfper.Text = value.ToString();
+                            txtismpfper.Text = value;
                         }
                         else
                         {
@@ -603,7 +599,7 @@ public partial class GradePayMaster : System.Web.UI.Page
    
     #region Save
 
-    public void SaveStaffCertificate()
+    public void SaveGradePayLevels()
     {
         if (grdlev.Rows.Count > 0)
         {
@@ -614,7 +610,7 @@ public partial class GradePayMaster : System.Web.UI.Page
             ds = da.select_method_wo_parameter(bindlevcheck, "Text");
             for (int jj = 0; jj < grdlev.Rows.Count; jj++)
             {
-                DropDownList ddllev = ((DropDownList)((GridView)(this.grdlev)).Rows[jj].FindControl("ddlgd"));
+                DropDownList ddllev = (DropDownList)grdlev.Rows[jj].FindControl("ddlgd");
                 for (int j = 0; j < ddllev.Items.Count; j++)
                 {
                     for (int r = 0; r < ds.Tables[0].Rows.Count; r++)
@@ -631,12 +627,12 @@ public partial class GradePayMaster : System.Web.UI.Page
             {
                 for (int jj = 0; jj < grdlev.Rows.Count; jj++)
                 {
-                    string leavecat = string.Empty;
+                    string levelname = string.Empty;
 
-                    DropDownList ddllev = ((DropDownList)((GridView)(this.grdlev)).Rows[jj].FindControl("ddlgd"));
+                    DropDownList ddllev = (DropDownList)grdlev.Rows[jj].FindControl("ddlgd");
                     TextBox txt = (TextBox)grdlev.Rows[jj].FindControl("txtamt");
                     
-                    leavecat = ddllev.SelectedItem.Value;
+                    levelname = ddllev.SelectedItem.Value;
                     // An empty amount is saved as "0" rather than as an empty value.
                     if (txt.Text == "")
                     {
@@ -645,7 +641,7 @@ public partial class GradePayMaster : System.Web.UI.Page
                     // Used when none of the selected grid levels exists yet for this college. A
                     // level row is inserted only when that level and grade pay pair is missing, so
                     // a repeat never creates a duplicate. The common row is left as it is.
-                    query = "if not exists(select * from gradepaymaster where Levelname='" + SqlText(leavecat) + "' and GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and CollegeCode='" + collegecode + "') insert into gradepaymaster(gradepay,levelname,collegecode,LevCode,staffcode)values ('" + SqlText(txt.Text) + "','" + SqlText(leavecat) + "','" + collegecode + "','0','" + staffcode + "' )";
+                    query = "if not exists(select * from gradepaymaster where Levelname='" + SqlText(levelname) + "' and GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and CollegeCode='" + collegecode + "') insert into gradepaymaster(gradepay,levelname,collegecode,LevCode,staffcode)values ('" + SqlText(txt.Text) + "','" + SqlText(levelname) + "','" + collegecode + "','0','" + staffcode + "' )";
                     int ins = da.sqlnonquery(query);
                     if (ins > 0 || ins == 0 || ins < 0)
                     {
@@ -675,19 +671,19 @@ public partial class GradePayMaster : System.Web.UI.Page
             {
                 for (int jj = 0; jj < grdlev.Rows.Count; jj++)
                 {
-                    string leavecat = string.Empty;
+                    string levelname = string.Empty;
 
-                    DropDownList ddllev = ((DropDownList)((GridView)(this.grdlev)).Rows[jj].FindControl("ddlgd"));
+                    DropDownList ddllev = (DropDownList)grdlev.Rows[jj].FindControl("ddlgd");
                     TextBox txt = (TextBox)grdlev.Rows[jj].FindControl("txtamt");
                     
-                    leavecat = ddllev.SelectedItem.Value;
+                    levelname = ddllev.SelectedItem.Value;
                     if (txt.Text == "")
                     {
                         txt.Text = "0";
                     }
                     // Used when at least one selected level already exists. It updates an existing
                     // level row's Gradepay in place before it falls back to inserting.
-                    query = "if exists(select * from gradepaymaster where Levelname='" + SqlText(leavecat) + "' and GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and CollegeCode='" + collegecode + "') update gradepaymaster set Gradepay='" + SqlText(txt.Text) + "' where Levelname='" + SqlText(leavecat) + "' and GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and CollegeCode='" + collegecode + "' else if not exists(select * from gradepaymaster where Levelname='" + SqlText(leavecat) + "' and GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and CollegeCode='" + collegecode + "') insert into gradepaymaster(gradepay,levelname,collegecode,LevCode,staffcode)values ('" + SqlText(txt.Text) + "','" + SqlText(leavecat) + "','" + collegecode + "','0','" + staffcode + "' )";
+                    query = "if exists(select * from gradepaymaster where Levelname='" + SqlText(levelname) + "' and GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and CollegeCode='" + collegecode + "') update gradepaymaster set Gradepay='" + SqlText(txt.Text) + "' where Levelname='" + SqlText(levelname) + "' and GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and CollegeCode='" + collegecode + "' else if not exists(select * from gradepaymaster where Levelname='" + SqlText(levelname) + "' and GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and CollegeCode='" + collegecode + "') insert into gradepaymaster(gradepay,levelname,collegecode,LevCode,staffcode)values ('" + SqlText(txt.Text) + "','" + SqlText(levelname) + "','" + collegecode + "','0','" + staffcode + "' )";
                     int ins = da.sqlnonquery(query);
                     if (ins > 0 || ins == 0 || ins < 0)
                     {
@@ -726,7 +722,7 @@ public partial class GradePayMaster : System.Web.UI.Page
 
     #region Delete
 
-    public void DeleteCommonStaffCertificate()
+    public void DeleteGradePay()
     {
         string deletequery = "delete gradepaymaster where Levelname = '' and GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and collegecode='" + collegecode + "'";
         string deletequery1 = "delete gradepaymaster where GradePay='" + SqlText(ddlgradepay.SelectedItem.Value) + "' and collegecode='" + collegecode + "'";
@@ -767,7 +763,7 @@ public partial class GradePayMaster : System.Web.UI.Page
             {
                 divcommon.Visible = false;
                 divgrdlev.Visible = false;
-                    SaveStaffCertificate();
+                    SaveGradePayLevels();
                
 
             }
@@ -781,11 +777,11 @@ public partial class GradePayMaster : System.Web.UI.Page
         }
         else if (savecheck == 0)
         {
-            DeleteCommonStaffCertificate();
+            DeleteGradePay();
         }
         else if (savecheck == 3)
         {
-            DeleteCommonStaffCertificate();
+            DeleteGradePay();
         }
     }
     protected void btnno_Click(object sender, EventArgs e)

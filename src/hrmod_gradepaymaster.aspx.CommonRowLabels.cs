@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Data.SqlClient;
 using System.Drawing.Text;
-using Farpoint = FarPoint.Web.Spread;
 using FarPoint.Web.Spread;
 
 public partial class GradePayMaster : System.Web.UI.Page
@@ -35,12 +34,12 @@ public partial class GradePayMaster : System.Web.UI.Page
             // why this runs in RowCreated.
             if (e.Row.RowType == DataControlRowType.DataRow)
             {
-                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_basicpay")).Attributes.Add("itemid", ((Label)e.Row.FindControl("lbl_basicpay")).ClientID);
-                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_payband")).Attributes.Add("itemid", ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_payband")).ClientID);
-                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpf")).Attributes.Add("itemid", ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpf")).ClientID);
-                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpfper")).Attributes.Add("itemid", ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpfper")).ClientID);
-                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpfamnt")).Attributes.Add("itemid", ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpfamnt")).ClientID);
-                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_isautogp")).Attributes.Add("itemid", ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_isautogp")).ClientID);
+                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_basicpay")).Attributes.Add("itemid", e.Row.FindControl("lbl_basicpay").ClientID);
+                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_payband")).Attributes.Add("itemid", e.Row.FindControl("lbl_payband").ClientID);
+                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpf")).Attributes.Add("itemid", e.Row.FindControl("lbl_ismpf").ClientID);
+                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpfper")).Attributes.Add("itemid", e.Row.FindControl("lbl_ismpfper").ClientID);
+                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpfamnt")).Attributes.Add("itemid", e.Row.FindControl("lbl_ismpfamnt").ClientID);
+                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_isautogp")).Attributes.Add("itemid", e.Row.FindControl("lbl_isautogp").ClientID);
 
             }
         }
@@ -58,12 +57,12 @@ public partial class GradePayMaster : System.Web.UI.Page
             // null from FindControl and throw.
             if (e.Row.RowType == DataControlRowType.DataRow)
             {
-                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_basicpay1")).Attributes.Add("itemid", ((Label)e.Row.FindControl("lbl_basicpay1")).ClientID);
-                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_payband1")).Attributes.Add("itemid", ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_payband1")).ClientID);
-                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpf1")).Attributes.Add("itemid", ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpf1")).ClientID);
-                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpfper1")).Attributes.Add("itemid", ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpfper1")).ClientID);
-                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpfamnt1")).Attributes.Add("itemid", ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpfamnt1")).ClientID);
-                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_isautogp1")).Attributes.Add("itemid", ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_isautogp1")).ClientID);
+                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_basicpay1")).Attributes.Add("itemid", e.Row.FindControl("lbl_basicpay1").ClientID);
+                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_payband1")).Attributes.Add("itemid", e.Row.FindControl("lbl_payband1").ClientID);
+                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpf1")).Attributes.Add("itemid", e.Row.FindControl("lbl_ismpf1").ClientID);
+                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpfper1")).Attributes.Add("itemid", e.Row.FindControl("lbl_ismpfper1").ClientID);
+                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpfamnt1")).Attributes.Add("itemid", e.Row.FindControl("lbl_ismpfamnt1").ClientID);
+                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_isautogp1")).Attributes.Add("itemid", e.Row.FindControl("lbl_isautogp1").ClientID);
             }
         }
         catch { }
@@ -79,12 +78,12 @@ public partial class GradePayMaster : System.Web.UI.Page
             if (e.Row.RowType == DataControlRowType.DataRow)
             {
 
-                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_basicpay2")).Attributes.Add("itemid", ((Label)e.Row.FindControl("lbl_basicpay2")).ClientID);
-                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_payband2")).Attributes.Add("itemid", ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_payband2")).ClientID);
-                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpf2")).Attributes.Add("itemid", ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpf2")).ClientID);
-                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpfper2")).Attributes.Add("itemid", ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpfper2")).ClientID);
-                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpfamnt2")).Attributes.Add("itemid", ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpfamnt2")).ClientID);
-                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_isautogp2")).Attributes.Add("itemid", ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_isautogp2")).ClientID);
+                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_basicpay2")).Attributes.Add("itemid", e.Row.FindControl("lbl_basicpay2").ClientID);
+                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_payband2")).Attributes.Add("itemid", e.Row.FindControl("lbl_payband2").ClientID);
+                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpf2")).Attributes.Add("itemid", e.Row.FindControl("lbl_ismpf2").ClientID);
+                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpfper2")).Attributes.Add("itemid", e.Row.FindControl("lbl_ismpfper2").ClientID);
+                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpfamnt2")).Attributes.Add("itemid", e.Row.FindControl("lbl_ismpfamnt2").ClientID);
+                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_isautogp2")).Attributes.Add("itemid", e.Row.FindControl("lbl_isautogp2").ClientID);
             }
         }
         catch { }
@@ -99,12 +98,12 @@ public partial class GradePayMaster : System.Web.UI.Page
             if (e.Row.RowType == DataControlRowType.DataRow)
             {
 
-                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_basicpay3")).Attributes.Add("itemid", ((Label)e.Row.FindControl("lbl_basicpay3")).ClientID);
-                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_payband3")).Attributes.Add("itemid", ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_payband3")).ClientID);
-                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpf3")).Attributes.Add("itemid", ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpf3")).ClientID);
-                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpfper3")).Attributes.Add("itemid", ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpfper3")).ClientID);
-                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpfamnt3")).Attributes.Add("itemid", ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpfamnt3")).ClientID);
-                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_isautogp3")).Attributes.Add("itemid", ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_isautogp3")).ClientID);
+                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_basicpay3")).Attributes.Add("itemid", e.Row.FindControl("lbl_basicpay3").ClientID);
+                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_payband3")).Attributes.Add("itemid", e.Row.FindControl("lbl_payband3").ClientID);
+                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpf3")).Attributes.Add("itemid", e.Row.FindControl("lbl_ismpf3").ClientID);
+                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpfper3")).Attributes.Add("itemid", e.Row.FindControl("lbl_ismpfper3").ClientID);
+                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_ismpfamnt3")).Attributes.Add("itemid", e.Row.FindControl("lbl_ismpfamnt3").ClientID);
+                ((System.Web.UI.WebControls.Label)e.Row.FindControl("lbl_isautogp3")).Attributes.Add("itemid", e.Row.FindControl("lbl_isautogp3").ClientID);
             }
         }
         catch { }

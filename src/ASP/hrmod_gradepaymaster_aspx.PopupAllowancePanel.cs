@@ -18,7 +18,6 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using FarPoint.Web.Spread;
-    using Farpoint = FarPoint.Web.Spread;
     using AjaxControlToolkit;
     
     

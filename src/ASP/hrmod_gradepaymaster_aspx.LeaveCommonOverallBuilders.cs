@@ -7,8 +7,7 @@ namespace ASP {
     using AjaxControlToolkit;
 
     /// <summary>
-    /// The builders the generated class calls and does not hold, written in the form of their
-    /// neighbours: the leave type panel, the level grid and the common details of the Individual
+    /// Builders of the leave type panel, the level grid and the common details of the Individual
     /// part, the first column of grdcom, the overall pickers, the overall allowance panel and grid,
     /// and the pieces of the overall deduction panel.
     /// </summary>

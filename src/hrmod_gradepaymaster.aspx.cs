@@ -441,17 +441,14 @@ public partial class GradePayMaster : System.Web.UI.Page
     {
         if (e.Row.RowType == DataControlRowType.DataRow)
         {
-            if (e.Row.RowType == DataControlRowType.DataRow)
-            {
-                string grd = ddlgradepay.SelectedValue;
+            string grd = ddlgradepay.SelectedValue;
 
-                // A grade stored as "0/0" is shown as NA.
-                if (grd == "0/0")
-                {
-                    grd = "NA";
-                }
-                ((Label)e.Row.Cells[0].FindControl("lbl_grad")).Text = grd;
+            // A grade stored as "0/0" is shown as NA.
+            if (grd == "0/0")
+            {
+                grd = "NA";
             }
+            ((Label)e.Row.Cells[0].FindControl("lbl_grad")).Text = grd;
         }
     }
     #endregion
@@ -656,8 +653,6 @@ public partial class GradePayMaster : System.Web.UI.Page
                         if (jj == grdlev.Rows.Count - 1) PageLoad();
                         panelrow.Visible = true;
                         divcommon.Visible = false;
-                        divgrdlev.Visible = false;
-                        divgrdlev.Visible = false;
                         divgrdlev.Visible = true;
                     }
                     else
@@ -697,8 +692,6 @@ public partial class GradePayMaster : System.Web.UI.Page
                         if (jj == grdlev.Rows.Count - 1) PageLoad();
                         panelrow.Visible = true;
                         divcommon.Visible = false;
-                        divgrdlev.Visible = false;
-                        divgrdlev.Visible = false;
                         divgrdlev.Visible = true;
                     }
                     else
